@@ -1,0 +1,64 @@
+using System;
+using System.Diagnostics;
+using Common;
+
+namespace AutoUpdate
+{
+    public class Update_new
+    {
+
+        static void Main()
+        {
+            Update_new update = new Update_new();
+            update.Start_Update();
+        }
+        public Update_new()
+        {
+        }
+
+        public void Start_Update()
+        {
+            string alrolio_process = "";
+            Process[] proc = Process.GetProcesses();
+            foreach (Process t in proc)
+            {
+                // ProcessName carries no extension, so ".exe" is appended before comparing, and
+                // lowercasing makes the match case-insensitive. If both clients are running, the
+                // one found last decides which is restarted.
+                if ((t.ProcessName.ToLower() + ".exe") == "alrolio_client.exe")
+                {
+                    alrolio_process = "alrolio_client.exe";
+                    t.Kill();
+                }
+                if ((t.ProcessName.ToLower() + ".exe") == "alrolio_forms_network.exe")
+                {
+                    alrolio_process = "alrolio_forms_network.exe";
+                    t.Kill();
+                }
+            }
+            Process proc_update_file = new Process();
+            proc_update_file.StartInfo.FileName = "ZALVAREXUpdate.exe";
+            // The updater and the restarted client are both found relative to the current
+            // directory.
+            proc_update_file.StartInfo.WorkingDirectory = Environment.CurrentDirectory;
+            proc_update_file.StartInfo.CreateNoWindow = true;
+            proc_update_file.Start();
+            // Blocks until the updater ends, so the client is restarted only after the update has
+            // run.
+            proc_update_file.WaitForExit();
+            if (proc_update_file.HasExited)
+            {
+                ShowMsg.Show("完成");
+                // Empty means no client was running, so nothing is restarted.
+                if (alrolio_process != "")
+                {
+                    Process proc_start = new Process();
+                    proc_start.StartInfo.FileName = alrolio_process;
+                    proc_start.StartInfo.WorkingDirectory = Environment.CurrentDirectory;
+                    proc_start.StartInfo.CreateNoWindow = true;
+                    proc_start.Start();
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Bussiness
+{
+    public class PlaceholderLayer
+    {
+        public PlaceholderLayer()
+        {
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Data_Port
+{
+   public class DataPortHost
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Model
+{
+    /// <summary>
+    /// Declares no members, so instances carry no data.
+    /// </summary>
+    public class Class1
+    {
+    }
+}

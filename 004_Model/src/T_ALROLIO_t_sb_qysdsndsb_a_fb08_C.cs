@@ -1,0 +1,55 @@
+namespace Model
+{
+   /// <summary>
+   /// One schedule row with a single amount JE, keyed by taxpayer, period, filing date and the row
+   /// code HC.
+   /// </summary>
+   public class T_ALROLIO_t_sb_qysdsndsb_a_fb08_C
+    {
+       private string _nsrsbm;
+
+       public string NSRSBM
+       {
+           get { return _nsrsbm; }
+           set { _nsrsbm = value; }
+       }
+       private string _ssqs;
+
+       public string SSQS
+       {
+           get { return _ssqs; }
+           set { _ssqs = value; }
+       }
+       private string _ssqz;
+
+       public string SSQZ
+       {
+           get { return _ssqz; }
+           set { _ssqz = value; }
+       }
+       private string _sbrq;
+
+       public string SBRQ
+       {
+           get { return _sbrq; }
+           set { _sbrq = value; }
+       }
+       private string _hc;
+
+       public string HC
+       {
+           get { return _hc; }
+           set { _hc = value; }
+       }
+       /// <summary>
+       /// JE defaults to 0, so a row with no amount reads as zero.
+       /// </summary>
+       private decimal _je;
+
+       public decimal JE
+       {
+           get { return _je; }
+           set { _je = value; }
+       }
+    }
+}

@@ -1,0 +1,4 @@
+namespace SQLDAL.CSSZ
+{
+    public delegate void JCRefresh();
+}

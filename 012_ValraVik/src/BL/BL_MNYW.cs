@@ -1,0 +1,7 @@
+namespace ValraVik.BL
+{
+    class BL_MNYW
+    {
+
+    }
+}

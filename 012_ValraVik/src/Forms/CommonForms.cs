@@ -1,0 +1,4 @@
+namespace ValraVik.Forms
+{
+    public delegate void D_NSRXX();
+}
