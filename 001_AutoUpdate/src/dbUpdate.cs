@@ -7,6 +7,8 @@ using System.Data.SqlClient;
 using System.Collections;
 using System.Data;
 using FirebirdSql.Data.FirebirdClient;
+using SQLDAL;
+using Update_update.Cs;
 
 
 

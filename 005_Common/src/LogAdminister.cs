@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using AutoUpdate;
 
 namespace Common
 {
@@ -664,7 +665,38 @@ namespace Common
             none,
             export,
             examine,
-            report
+            report,
+            logMsgTypeStart = start,
+            Begin = start,
+            before = start,
+            enter = start,
+            OperBefore = start,
+            BRIEF = start,
+            GN = start,
+            logMsgTypeEnd = end,
+            End = end,
+            LOG_END = end,
+            after = end,
+            leave = end,
+            OperAfter = end,
+            COMPLETE = end,
+            finish = end,
+            result = end,
+            CG = end,
+            success = end,
+            LOG_ERR = error,
+            logMsgTypeException = error,
+            Exception = error,
+            EXCEPTION = error,
+            LogError = error,
+            CF = error,
+            faile = error,
+            LOG_INF = none,
+            LOG_INFs = none,
+            info = none,
+            LogEvent = none,
+            Other = none,
+            G = examine
         }
 
         /// <summary>

@@ -33,13 +33,13 @@ namespace SQLDAL
             strbuilder.ServerType = FbServerType.Embedded; //嵌入
             // The database file is always ALROLIO_DB.FDB; only the folder comes from
             // Common.UserInfo.applicationPath.
-            strbuilder.Database = Common.UserInfo.applicationPath + "\\ALROLIO_DB.FDB";  //本地文件地址
+            strbuilder.Database = System.IO.Path.Combine(Common.UserInfo.applicationPath, "ALROLIO_DB.FDB");  //本地文件地址
             strbuilder.UserID = "sysdba";                     //用户名
             strbuilder.Password = "masterkey";                  //密码
             strbuilder.Dialect = 3;
             // The embedded client library is loaded from the application folder, so fbembed.dll
             // must be deployed beside the executable.
-            strbuilder.ClientLibrary = Common.UserInfo.applicationPath + "\\fbembed.dll";
+            strbuilder.ClientLibrary = System.IO.Path.Combine(Common.UserInfo.applicationPath, "fbembed.dll");
             connectString = strbuilder.ToString();
             return strbuilder.ToString();
         }
@@ -57,13 +57,11 @@ namespace SQLDAL
             //使用默认连接方式localconnect 
             strbuilder.DataSource = "localconnect";
             strbuilder.ServerType = FbServerType.Embedded; //嵌入
-            // path is joined with a backslash, so a path ending in a separator gives a doubled
-            // separator, and an empty path gives "\ALROLIO_DB.FDB".
-            strbuilder.Database = path + "\\ALROLIO_DB.FDB";  //本地文件地址
+            strbuilder.Database = System.IO.Path.Combine(path, "ALROLIO_DB.FDB");  //本地文件地址
             strbuilder.UserID = "sysdba";                     //用户名
             strbuilder.Password = "masterkey";                  //密码
             strbuilder.Dialect = 3;
-            strbuilder.ClientLibrary = Common.UserInfo.applicationPath + "\\fbembed.dll";
+            strbuilder.ClientLibrary = System.IO.Path.Combine(Common.UserInfo.applicationPath, "fbembed.dll");
             connectString = strbuilder.ToString();
             return strbuilder.ToString();
         }

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using EvnoVik.Common;
-using DevComponents.AdvTree;
 using EvnoVik.BL;
 using System.Windows.Forms;
 using System.IO.Compression;

@@ -2,7 +2,6 @@ using System.Data;
 using System.Text;
 using System.Data.SqlClient;
 
-using SQLDBUtility;
 using Model;
 using FirebirdSql.Data.FirebirdClient;
 

@@ -279,7 +279,7 @@ namespace SQLDAL.SJDR
 				parameters[3].Value = obj_szdz.ZSXMDM;
 				parameters[4].Value = obj_szdz.ZSXMDM_MC;
 				System.Text.StringBuilder strSql = new System.Text.StringBuilder();
-				strSql.Append(" insert into T_ALROLIO_DJ_SZDZ");
+				strSql.Append(" insert into T_ALROLIO_DJ_SZPM");
 				strSql.Append(" (NSRSBM,ZSPMDM,ZSPMDM_MC,ZSXMDM,ZSXMDM_MC) ");
 				strSql.Append("values ");
 				strSql.Append(" (@NSRSBM,@ZSPMDM,@ZSPMDM_MC,@ZSXMDM,@ZSXMDM_MC) ");

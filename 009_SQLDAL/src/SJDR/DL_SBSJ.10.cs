@@ -167,7 +167,7 @@ namespace SQLDAL.SJDR
 			parameters[5].Value = obj_data.JE;
 
 
-			strSql.Append(" insert into T_ALROLIO_t_sb_qysdsndsb_a_fb0101_C");
+			strSql.Append(" insert into T_ALROLIO_qysdsndsb_a_fb0101_C");
 			strSql.Append(" (NSRSBM,SBRQ,SSQS,SSQZ,HC,JE ) ");
 			strSql.Append("values ");
 			strSql.Append(" (@NSRSBM,@SBRQ,@SSQS,@SSQZ,@HC,@JE ) ");
@@ -181,7 +181,7 @@ namespace SQLDAL.SJDR
 
         public DataTable Get_fb0101(string str_where)
         {
-            string strsql = "select * from T_ALROLIO_t_sb_qysdsndsb_a_fb0101_C where 1=1 " + str_where;
+            string strsql = "select * from T_ALROLIO_qysdsndsb_a_fb0101_C where 1=1 " + str_where;
             DataTable dt = new DataTable();
 
             dt = SqlHelper.Query(strsql).Tables[0];
@@ -195,7 +195,7 @@ namespace SQLDAL.SJDR
 		public int Delete_fb0101(string where)
 		{
 			StringBuilder strSql=new StringBuilder();
-			strSql.Append(" delete from T_ALROLIO_t_sb_qysdsndsb_a_fb0101_C ");
+			strSql.Append(" delete from T_ALROLIO_qysdsndsb_a_fb0101_C ");
 			strSql.Append(" where 1=1"+where);
             return SqlHelper.ExecuteSql(strSql.ToString());
 		}
@@ -228,7 +228,7 @@ namespace SQLDAL.SJDR
 			parameters[5].Value = obj_data.JE;
 
 
-			strSql.Append(" insert into T_ALROLIO_t_sb_qysdsndsb_a_fb0102_C");
+			strSql.Append(" insert into T_ALROLIO_qysdsndsb_a_fb0102_C");
 			strSql.Append(" (NSRSBM,SBRQ,SSQS,SSQZ,HC,JE ) ");
 			strSql.Append("values ");
 			strSql.Append(" (@NSRSBM,@SBRQ,@SSQS,@SSQZ,@HC,@JE ) ");
@@ -242,7 +242,7 @@ namespace SQLDAL.SJDR
 
         public DataTable Get_fb0102(string str_where)
         {
-            string strsql = "select * from T_ALROLIO_t_sb_qysdsndsb_a_fb0102_C where 1=1 " + str_where;
+            string strsql = "select * from T_ALROLIO_qysdsndsb_a_fb0102_C where 1=1 " + str_where;
             DataTable dt = new DataTable();
 
             dt = SqlHelper.Query(strsql).Tables[0];
@@ -256,7 +256,7 @@ namespace SQLDAL.SJDR
 		public int Delete_fb0102(string where)
 		{
 			StringBuilder strSql=new StringBuilder();
-			strSql.Append(" delete from T_ALROLIO_t_sb_qysdsndsb_a_fb0102_C ");
+			strSql.Append(" delete from T_ALROLIO_qysdsndsb_a_fb0102_C ");
 			strSql.Append(" where 1=1"+where);
             return SqlHelper.ExecuteSql(strSql.ToString());
 		}
@@ -289,7 +289,7 @@ namespace SQLDAL.SJDR
 			parameters[5].Value = obj_data.JE;
 
 
-			strSql.Append(" insert into T_ALROLIO_t_sb_qysdsndsb_a_fb0103_C");
+			strSql.Append(" insert into T_ALROLIO_qysdsndsb_a_fb0103_C");
 			strSql.Append(" (NSRSBM,SBRQ,SSQS,SSQZ,HC,JE ) ");
 			strSql.Append("values ");
 			strSql.Append(" (@NSRSBM,@SBRQ,@SSQS,@SSQZ,@HC,@JE ) ");
@@ -303,7 +303,7 @@ namespace SQLDAL.SJDR
 
         public DataTable Get_fb0103(string str_where)
         {
-            string strsql = "select * from T_ALROLIO_t_sb_qysdsndsb_a_fb0103_C where 1=1 " + str_where;
+            string strsql = "select * from T_ALROLIO_qysdsndsb_a_fb0103_C where 1=1 " + str_where;
             DataTable dt = new DataTable();
 
             dt = SqlHelper.Query(strsql).Tables[0];
@@ -317,7 +317,7 @@ namespace SQLDAL.SJDR
 		public int Delete_fb0103(string where)
 		{
 			StringBuilder strSql=new StringBuilder();
-			strSql.Append(" delete from T_ALROLIO_t_sb_qysdsndsb_a_fb0103_C ");
+			strSql.Append(" delete from T_ALROLIO_qysdsndsb_a_fb0103_C ");
 			strSql.Append(" where 1=1"+where);
             return SqlHelper.ExecuteSql(strSql.ToString());
 		}
@@ -350,7 +350,7 @@ namespace SQLDAL.SJDR
 			parameters[5].Value = obj_data.JE;
 
 
-			strSql.Append(" insert into T_ALROLIO_t_sb_qysdsndsb_a_fb0201_C");
+			strSql.Append(" insert into T_ALROLIO_qysdsndsb_a_fb0201_C");
 			strSql.Append(" (NSRSBM,SBRQ,SSQS,SSQZ,HC,JE ) ");
 			strSql.Append("values ");
 			strSql.Append(" (@NSRSBM,@SBRQ,@SSQS,@SSQZ,@HC,@JE ) ");
@@ -364,7 +364,7 @@ namespace SQLDAL.SJDR
 
         public DataTable Get_fb0201(string str_where)
         {
-            string strsql = "select * from T_ALROLIO_t_sb_qysdsndsb_a_fb0201_C where 1=1 " + str_where;
+            string strsql = "select * from T_ALROLIO_qysdsndsb_a_fb0201_C where 1=1 " + str_where;
             DataTable dt = new DataTable();
 
             dt = SqlHelper.Query(strsql).Tables[0];
@@ -378,7 +378,7 @@ namespace SQLDAL.SJDR
 		public int Delete_fb0201(string where)
 		{
 			StringBuilder strSql=new StringBuilder();
-			strSql.Append(" delete from T_ALROLIO_t_sb_qysdsndsb_a_fb0201_C ");
+			strSql.Append(" delete from T_ALROLIO_qysdsndsb_a_fb0201_C ");
 			strSql.Append(" where 1=1"+where);
             return SqlHelper.ExecuteSql(strSql.ToString());
 		}
@@ -411,7 +411,7 @@ namespace SQLDAL.SJDR
 			parameters[5].Value = obj_data.JE;
 
 
-			strSql.Append(" insert into T_ALROLIO_t_sb_qysdsndsb_a_fb0202_C");
+			strSql.Append(" insert into T_ALROLIO_qysdsndsb_a_fb0202_C");
 			strSql.Append(" (NSRSBM,SBRQ,SSQS,SSQZ,HC,JE ) ");
 			strSql.Append("values ");
 			strSql.Append(" (@NSRSBM,@SBRQ,@SSQS,@SSQZ,@HC,@JE ) ");
@@ -425,7 +425,7 @@ namespace SQLDAL.SJDR
 
         public DataTable Get_fb0202(string str_where)
         {
-            string strsql = "select * from T_ALROLIO_t_sb_qysdsndsb_a_fb0202_C where 1=1 " + str_where;
+            string strsql = "select * from T_ALROLIO_qysdsndsb_a_fb0202_C where 1=1 " + str_where;
             DataTable dt = new DataTable();
 
             dt = SqlHelper.Query(strsql).Tables[0];
@@ -439,7 +439,7 @@ namespace SQLDAL.SJDR
 		public int Delete_fb0202(string where)
 		{
 			StringBuilder strSql=new StringBuilder();
-			strSql.Append(" delete from T_ALROLIO_t_sb_qysdsndsb_a_fb0202_C ");
+			strSql.Append(" delete from T_ALROLIO_qysdsndsb_a_fb0202_C ");
 			strSql.Append(" where 1=1"+where);
             return SqlHelper.ExecuteSql(strSql.ToString());
 		}
@@ -472,7 +472,7 @@ namespace SQLDAL.SJDR
 			parameters[5].Value = obj_data.JE;
 
 
-			strSql.Append(" insert into T_ALROLIO_t_sb_qysdsndsb_a_fb0203_C");
+			strSql.Append(" insert into T_ALROLIO_qysdsndsb_a_fb0203_C");
 			strSql.Append(" (NSRSBM,SBRQ,SSQS,SSQZ,HC,JE ) ");
 			strSql.Append("values ");
 			strSql.Append(" (@NSRSBM,@SBRQ,@SSQS,@SSQZ,@HC,@JE ) ");
@@ -486,7 +486,7 @@ namespace SQLDAL.SJDR
 
         public DataTable Get_fb0203(string str_where)
         {
-            string strsql = "select * from T_ALROLIO_t_sb_qysdsndsb_a_fb0203_C where 1=1 " + str_where;
+            string strsql = "select * from T_ALROLIO_qysdsndsb_a_fb0203_C where 1=1 " + str_where;
             DataTable dt = new DataTable();
 
             dt = SqlHelper.Query(strsql).Tables[0];
@@ -500,7 +500,7 @@ namespace SQLDAL.SJDR
 		public int Delete_fb0203(string where)
 		{
 			StringBuilder strSql=new StringBuilder();
-			strSql.Append(" delete from T_ALROLIO_t_sb_qysdsndsb_a_fb0203_C ");
+			strSql.Append(" delete from T_ALROLIO_qysdsndsb_a_fb0203_C ");
 			strSql.Append(" where 1=1"+where);
             return SqlHelper.ExecuteSql(strSql.ToString());
 		}
@@ -539,7 +539,7 @@ namespace SQLDAL.SJDR
 			parameters[8].Value = obj_data.SSJE;
 
 
-			strSql.Append(" insert into T_ALROLIO_t_sb_qysdsndsb_a_fb03_C");
+			strSql.Append(" insert into T_ALROLIO_qysdsndsb_a_fb03_C");
 			strSql.Append(" (NSRSBM,SBRQ,SSQS,SSQZ,HC,TJJE,TZJE,ZZJE,SSJE ) ");
 			strSql.Append("values ");
 			strSql.Append(" (@NSRSBM,@SBRQ,@SSQS,@SSQZ,@HC,@TJJE,@TZJE,@ZZJE,@SSJE ) ");
@@ -553,7 +553,7 @@ namespace SQLDAL.SJDR
 
         public DataTable Get_fb03(string str_where)
         {
-            string strsql = "select * from T_ALROLIO_t_sb_qysdsndsb_a_fb03_C where 1=1 " + str_where;
+            string strsql = "select * from T_ALROLIO_qysdsndsb_a_fb03_C where 1=1 " + str_where;
             DataTable dt = new DataTable();
 
             dt = SqlHelper.Query(strsql).Tables[0];
@@ -567,7 +567,7 @@ namespace SQLDAL.SJDR
 		public int Delete_fb03(string where)
 		{
 			StringBuilder strSql=new StringBuilder();
-			strSql.Append(" delete from T_ALROLIO_t_sb_qysdsndsb_a_fb03_C ");
+			strSql.Append(" delete from T_ALROLIO_qysdsndsb_a_fb03_C ");
 			strSql.Append(" where 1=1"+where);
             return SqlHelper.ExecuteSql(strSql.ToString());
 		}

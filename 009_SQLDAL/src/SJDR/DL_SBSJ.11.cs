@@ -57,7 +57,7 @@ namespace SQLDAL.SJDR
                 fbParameter[15].Value = obj_data.L11;
 
                 StringBuilder strSql = new StringBuilder();
-                strSql.Append(" insert into T_ALROLIO_t_sb_qysdsndsb_a_fb04_C");
+                strSql.Append(" insert into T_ALROLIO_qysdsndsb_a_fb04_C");
                 strSql.Append(" (NSRSBM,SBRQ,SSQS,SSQZ,HC,L1,L2,L3,L4,L5,L6,L7,L8,L9,L10,L11 ) ");
                 strSql.Append("values ");
                 strSql.Append(" (@NSRSBM,@SBRQ,@SSQS,@SSQZ,@HC,@L1,@L2,@L3,@L4,@L5,@L6,@L7,@L8,@L9,@L10,@L11  ) ");
@@ -75,7 +75,7 @@ namespace SQLDAL.SJDR
         public DataTable Get_fb04(string str_where)
         {
             string strSql =
-                "select * from T_ALROLIO_t_sb_qysdsndsb_a_fb04_C where 1=1 "
+                "select * from T_ALROLIO_qysdsndsb_a_fb04_C where 1=1 "
                 + str_where;
             DataTable dt = new DataTable();
             dt = SqlHelper.Query(strSql).Tables[0];
@@ -88,7 +88,7 @@ namespace SQLDAL.SJDR
         public int Delete_fb04(string where)
         {
             StringBuilder strSql = new StringBuilder();
-            strSql.Append(" delete from T_ALROLIO_t_sb_qysdsndsb_a_fb04_C ");
+            strSql.Append(" delete from T_ALROLIO_qysdsndsb_a_fb04_C ");
             strSql.Append(" where 1=1" + where);
             int Result = SqlHelper.ExecuteSql(strSql.ToString());
             return Result;
@@ -119,7 +119,7 @@ namespace SQLDAL.SJDR
                 fbParameter[5].Value = obj_data.JE;
                 
                 StringBuilder strSql = new StringBuilder();
-                strSql.Append(" insert into T_ALROLIO_t_sb_qysdsndsb_a_fb05_C");
+                strSql.Append(" insert into T_ALROLIO_qysdsndsb_a_fb05_C");
                 strSql.Append(" (NSRSBM,SBRQ,SSQS,SSQZ,HC,JE ) ");
                 strSql.Append("values ");
                 strSql.Append(" (@NSRSBM,@SBRQ,@SSQS,@SSQZ,@HC,@JE  ) ");
@@ -137,7 +137,7 @@ namespace SQLDAL.SJDR
         public DataTable Get_fb05(string str_where)
         {
             string strSql =
-                "select * from T_ALROLIO_t_sb_qysdsndsb_a_fb05_C where 1=1 "
+                "select * from T_ALROLIO_qysdsndsb_a_fb05_C where 1=1 "
                 + str_where;
             DataTable dt = new DataTable();
             dt = SqlHelper.Query(strSql).Tables[0];
@@ -150,7 +150,7 @@ namespace SQLDAL.SJDR
         public int Delete_fb05(string where)
         {
             StringBuilder strSql = new StringBuilder();
-            strSql.Append(" delete from T_ALROLIO_t_sb_qysdsndsb_a_fb05_C ");
+            strSql.Append(" delete from T_ALROLIO_qysdsndsb_a_fb05_C ");
             strSql.Append(" where 1=1" + where);
             int Result = SqlHelper.ExecuteSql(strSql.ToString());
             return Result;
@@ -214,7 +214,7 @@ namespace SQLDAL.SJDR
                 fbParameter[21].Value = obj_data.L17;
 
                 StringBuilder strSql = new StringBuilder();
-                strSql.Append(" insert into T_ALROLIO_t_sb_qysdsndsb_a_fb06_C");
+                strSql.Append(" insert into T_ALROLIO_qysdsndsb_a_fb06_C");
                 strSql.Append(" (NSRSBM,SBRQ,SSQS,SSQZ,HC,L1,L2,L3,L4,L5,L6,L7,L8,L9,L10,L11,L12,L13,L14,L15,L16,L17 ) ");
                 strSql.Append("values ");
                 strSql.Append(" (@NSRSBM,@SBRQ,@SSQS,@SSQZ,@HC,@L1,@L2,@L3,@L4,@L5,@L6,@L7,@L8,@L9,@L10,@L11,@L12,@L13,@L14,@L15,@L16,@L17 ) ");
@@ -232,7 +232,7 @@ namespace SQLDAL.SJDR
         public DataTable Get_fb06(string str_where)
         {
             string strSql =
-                "select * from T_ALROLIO_t_sb_qysdsndsb_a_fb06_C where 1=1 "
+                "select * from T_ALROLIO_qysdsndsb_a_fb06_C where 1=1 "
                 + str_where;
             DataTable dt = new DataTable();
             dt = SqlHelper.Query(strSql).Tables[0];
@@ -245,7 +245,7 @@ namespace SQLDAL.SJDR
         public int Delete_fb06(string where)
         {
             StringBuilder strSql = new StringBuilder();
-            strSql.Append(" delete from T_ALROLIO_t_sb_qysdsndsb_a_fb06_C ");
+            strSql.Append(" delete from T_ALROLIO_qysdsndsb_a_fb06_C ");
             strSql.Append(" where 1=1" + where);
             int Result = SqlHelper.ExecuteSql(strSql.ToString());
             return Result;
@@ -284,7 +284,7 @@ namespace SQLDAL.SJDR
                 fbParameter[9].Value = obj_data.L5;
 
                 StringBuilder strSql = new StringBuilder();
-                strSql.Append(" insert into T_ALROLIO_t_sb_qysdsndsb_a_fb07_C");
+                strSql.Append(" insert into T_ALROLIO_qysdsndsb_a_fb07_C");
                 strSql.Append(" (NSRSBM,SBRQ,SSQS,SSQZ,HC,L1,L2,L3,L4,L5 ) ");
                 strSql.Append("values ");
                 strSql.Append(" (@NSRSBM,@SBRQ,@SSQS,@SSQZ,@HC,@L1,@L2,@L3,@L4,@L5  ) ");
@@ -302,7 +302,7 @@ namespace SQLDAL.SJDR
         public DataTable Get_fb07(string str_where)
         {
             string strSql =
-                "select * from T_ALROLIO_t_sb_qysdsndsb_a_fb07_C where 1=1 "
+                "select * from T_ALROLIO_qysdsndsb_a_fb07_C where 1=1 "
                 + str_where;
             DataTable dt = new DataTable();
             dt = SqlHelper.Query(strSql).Tables[0];
@@ -315,7 +315,7 @@ namespace SQLDAL.SJDR
         public int Delete_fb07(string where)
         {
             StringBuilder strSql = new StringBuilder();
-            strSql.Append(" delete from T_ALROLIO_t_sb_qysdsndsb_a_fb07_C ");
+            strSql.Append(" delete from T_ALROLIO_qysdsndsb_a_fb07_C ");
             strSql.Append(" where 1=1" + where);
             int Result = SqlHelper.ExecuteSql(strSql.ToString());
             return Result;
@@ -347,7 +347,7 @@ namespace SQLDAL.SJDR
                 fbParameter[5].Value = obj_data.JE;
 
                 StringBuilder strSql = new StringBuilder();
-                strSql.Append(" insert into T_ALROLIO_t_sb_qysdsndsb_a_fb08_C");
+                strSql.Append(" insert into T_ALROLIO_qysdsndsb_a_fb08_C");
                 strSql.Append(" (NSRSBM,SBRQ,SSQS,SSQZ,HC,JE ) ");
                 strSql.Append("values ");
                 strSql.Append(" (@NSRSBM,@SBRQ,@SSQS,@SSQZ,@HC,@JE  ) ");
@@ -365,7 +365,7 @@ namespace SQLDAL.SJDR
         public DataTable Get_fb08(string str_where)
         {
             string strSql =
-                "select * from T_ALROLIO_t_sb_qysdsndsb_a_fb08_C where 1=1 "
+                "select * from T_ALROLIO_qysdsndsb_a_fb08_C where 1=1 "
                 + str_where;
             DataTable dt = new DataTable();
             dt = SqlHelper.Query(strSql).Tables[0];
@@ -378,7 +378,7 @@ namespace SQLDAL.SJDR
         public int Delete_fb08(string where)
         {
             StringBuilder strSql = new StringBuilder();
-            strSql.Append(" delete from T_ALROLIO_t_sb_qysdsndsb_a_fb08_C ");
+            strSql.Append(" delete from T_ALROLIO_qysdsndsb_a_fb08_C ");
             strSql.Append(" where 1=1" + where);
             int Result = SqlHelper.ExecuteSql(strSql.ToString());
             return Result;
@@ -425,7 +425,7 @@ namespace SQLDAL.SJDR
                 
 
                 StringBuilder strSql = new StringBuilder();
-                strSql.Append(" insert into T_ALROLIO_t_sb_qysdsndsb_a_fb09_C");
+                strSql.Append(" insert into T_ALROLIO_qysdsndsb_a_fb09_C");
                 strSql.Append(" (NSRSBM,SBRQ,SSQS,SSQZ,HC,L1,L2,L3,L4,L5,L6,L7,L8 ) ");
                 strSql.Append("values ");
                 strSql.Append(" (@NSRSBM,@SBRQ,@SSQS,@SSQZ,@HC,@L1,@L2,@L3,@L4,@L5,@L6,@L7,@L8 ) ");
@@ -443,7 +443,7 @@ namespace SQLDAL.SJDR
         public DataTable Get_fb09(string str_where)
         {
             string strSql =
-                "select * from T_ALROLIO_t_sb_qysdsndsb_a_fb09_C where 1=1 "
+                "select * from T_ALROLIO_qysdsndsb_a_fb09_C where 1=1 "
                 + str_where;
             DataTable dt = new DataTable();
             dt = SqlHelper.Query(strSql).Tables[0];
@@ -456,7 +456,7 @@ namespace SQLDAL.SJDR
         public int Delete_fb09(string where)
         {
             StringBuilder strSql = new StringBuilder();
-            strSql.Append(" delete from T_ALROLIO_t_sb_qysdsndsb_a_fb09_C ");
+            strSql.Append(" delete from T_ALROLIO_qysdsndsb_a_fb09_C ");
             strSql.Append(" where 1=1" + where);
             int Result = SqlHelper.ExecuteSql(strSql.ToString());
             return Result;

@@ -42,7 +42,7 @@ namespace SQLDAL.SJDR
         public DataTable Get_CWBB_HC_QYSDSNDSBZB_f101(string str_where)
         {
             string sql = "SELECT h.szdm, h.hc, h.mc, c.NSRSBM, c.SSQS, c.SSQZ, c.SBRQ,c.DRRQ, c.JE";
-            sql += " FROM T_ALROLIO_t_sb_qysdsndsb_a_fb0101_C AS c LEFT OUTER JOIN t_temp_dm_csbb_hc AS h ON c.HC = h.hc";
+            sql += " FROM T_ALROLIO_qysdsndsb_a_fb0101_C AS c LEFT OUTER JOIN t_temp_dm_csbb_hc AS h ON c.HC = h.hc";
             sql = sql + " WHERE (1 = 1) AND (h.szdm = '04_nd_a_f101')" + str_where;
             DataTable dt = new DataTable();
             dt = SqlHelper.Query(sql).Tables[0];
@@ -65,7 +65,7 @@ namespace SQLDAL.SJDR
         public DataTable Get_CWBB_HC_QYSDSNDSBZB_f201(string str_where)
         {
             string sql = "SELECT h.szdm, h.hc, h.mc, c.NSRSBM, c.SSQS, c.SSQZ, c.SBRQ,c.DRRQ, c.JE";
-            sql += " FROM T_ALROLIO_t_sb_qysdsndsb_a_fb0201_C AS c LEFT OUTER JOIN t_temp_dm_csbb_hc AS h ON c.HC = h.hc";
+            sql += " FROM T_ALROLIO_qysdsndsb_a_fb0201_C AS c LEFT OUTER JOIN t_temp_dm_csbb_hc AS h ON c.HC = h.hc";
             sql = sql + " WHERE (1 = 1) AND (h.szdm = '04_nd_a_f201')" + str_where;
             DataTable dt = new DataTable();
             dt = SqlHelper.Query(sql).Tables[0];

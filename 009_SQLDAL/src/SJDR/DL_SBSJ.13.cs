@@ -5,7 +5,7 @@ using System.Linq;
 using FirebirdSql.Data.FirebirdClient;
 namespace SQLDAL.SJDR
 {
-    public class DL_SBSJ
+    public partial class DL_SBSJ
     {
 
         #region 申报数据导入
@@ -111,20 +111,20 @@ namespace SQLDAL.SJDR
             strSqlList.Add(" delete from  T_ALROLIO_XH_FP where JQBH in ( select JQBH from T_ALROLIO_XH_FP_JQBH where nsrsbm in (" + nsrsbm + "))");
             strSqlList.Add(" delete from T_ALROLIO_XH_FP_ZZS where nsrsbm in (" + nsrsbm + ")");
 
-            strSqlList.Add(" delete from  T_ALROLIO_t_sb_qysdsndsb_a_fb0101_C where nsrsbm in (" + nsrsbm + ")");
-            strSqlList.Add(" delete from  T_ALROLIO_t_sb_qysdsndsb_a_fb0102_C where nsrsbm in (" + nsrsbm + ")");
-            strSqlList.Add(" delete from  T_ALROLIO_t_sb_qysdsndsb_a_fb0103_C where nsrsbm in (" + nsrsbm + ")");
-            strSqlList.Add(" delete from  T_ALROLIO_t_sb_qysdsndsb_a_fb0201_C where nsrsbm in (" + nsrsbm + ")");
-            strSqlList.Add(" delete from  T_ALROLIO_t_sb_qysdsndsb_a_fb0202_C where nsrsbm in (" + nsrsbm + ")");
-            strSqlList.Add(" delete from  T_ALROLIO_t_sb_qysdsndsb_a_fb0203_C where nsrsbm in (" + nsrsbm + ")");
-            strSqlList.Add(" delete from  T_ALROLIO_t_sb_qysdsndsb_a_fb03_C where nsrsbm in (" + nsrsbm + ")");
-            strSqlList.Add(" delete from  T_ALROLIO_t_sb_qysdsndsb_a_fb04_C where nsrsbm in (" + nsrsbm + ")");
-            strSqlList.Add(" delete from  T_ALROLIO_t_sb_qysdsndsb_a_fb05_C where nsrsbm in (" + nsrsbm + ")");
-            strSqlList.Add(" delete from  T_ALROLIO_t_sb_qysdsndsb_a_fb06_C where nsrsbm in (" + nsrsbm + ")");
-            strSqlList.Add(" delete from  T_ALROLIO_t_sb_qysdsndsb_a_fb07_C where nsrsbm in (" + nsrsbm + ")");
-            strSqlList.Add(" delete from  T_ALROLIO_t_sb_qysdsndsb_a_fb08_C where nsrsbm in (" + nsrsbm + ")");
-            strSqlList.Add(" delete from  T_ALROLIO_t_sb_qysdsndsb_a_fb09_C where nsrsbm in (" + nsrsbm + ")");
-            strSqlList.Add(" delete from  T_ALROLIO_t_sb_qysdsndsb_a_jbxx_c where nsrsbm in (" + nsrsbm + ")");
+            strSqlList.Add(" delete from  T_ALROLIO_qysdsndsb_a_fb0101_C where nsrsbm in (" + nsrsbm + ")");
+            strSqlList.Add(" delete from  T_ALROLIO_qysdsndsb_a_fb0102_C where nsrsbm in (" + nsrsbm + ")");
+            strSqlList.Add(" delete from  T_ALROLIO_qysdsndsb_a_fb0103_C where nsrsbm in (" + nsrsbm + ")");
+            strSqlList.Add(" delete from  T_ALROLIO_qysdsndsb_a_fb0201_C where nsrsbm in (" + nsrsbm + ")");
+            strSqlList.Add(" delete from  T_ALROLIO_qysdsndsb_a_fb0202_C where nsrsbm in (" + nsrsbm + ")");
+            strSqlList.Add(" delete from  T_ALROLIO_qysdsndsb_a_fb0203_C where nsrsbm in (" + nsrsbm + ")");
+            strSqlList.Add(" delete from  T_ALROLIO_qysdsndsb_a_fb03_C where nsrsbm in (" + nsrsbm + ")");
+            strSqlList.Add(" delete from  T_ALROLIO_qysdsndsb_a_fb04_C where nsrsbm in (" + nsrsbm + ")");
+            strSqlList.Add(" delete from  T_ALROLIO_qysdsndsb_a_fb05_C where nsrsbm in (" + nsrsbm + ")");
+            strSqlList.Add(" delete from  T_ALROLIO_qysdsndsb_a_fb06_C where nsrsbm in (" + nsrsbm + ")");
+            strSqlList.Add(" delete from  T_ALROLIO_qysdsndsb_a_fb07_C where nsrsbm in (" + nsrsbm + ")");
+            strSqlList.Add(" delete from  T_ALROLIO_qysdsndsb_a_fb08_C where nsrsbm in (" + nsrsbm + ")");
+            strSqlList.Add(" delete from  T_ALROLIO_qysdsndsb_a_fb09_C where nsrsbm in (" + nsrsbm + ")");
+            strSqlList.Add(" delete from  T_ALROLIO_qysdsndsb_a_jbxx_c where nsrsbm in (" + nsrsbm + ")");
             strSqlList.Add(" delete from  T_ALROLIO_t_sb_qysdsndsb_a_zb where nsrsbm in (" + nsrsbm + ")");
             strSqlList.Add(" delete from T_ALROLIO_T_SB_HSQJ_LRB where nsrsbm in (" + nsrsbm + ")");
             strSqlList.Add(" delete from T_ALROLIO_T_SB_HSQJ_XJLLB where nsrsbm in (" + nsrsbm + ")");

@@ -16,7 +16,7 @@ namespace SQLDAL.SJDR
     /// array, then hands both lists to SqlHelper.ExecuteSqlTran together. The batch is stored as a
     /// single transaction, so the result is 1 when every row was stored and 0 otherwise.
     /// </summary>
-    public class DL_SBSJ
+    public partial class DL_SBSJ
     {
         #region 一表式
 

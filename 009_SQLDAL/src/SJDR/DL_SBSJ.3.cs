@@ -303,7 +303,7 @@ namespace SQLDAL.SJDR
                     // The schedule rows go into their own table, one row per line code, and use
                     // the same four header fields as the main return.
                     StringBuilder strSql = new StringBuilder();
-                    strSql.Append(" insert into T_ALROLIO_t_sb_qysdsndsb_a_fb0101_C");
+                    strSql.Append(" insert into T_ALROLIO_qysdsndsb_a_fb0101_C");
                     strSql.Append(" (NSRSBM,SBRQ,SSQS,SSQZ,HC,JE ) ");
                     strSql.Append("values ");
                     strSql.Append(" (@NSRSBM,@SBRQ,@SSQS,@SSQZ,@HC,@JE ) ");
@@ -365,7 +365,7 @@ namespace SQLDAL.SJDR
 
 
                     StringBuilder strSql = new StringBuilder();
-                    strSql.Append(" insert into T_ALROLIO_t_sb_qysdsndsb_a_fb0102_C");
+                    strSql.Append(" insert into T_ALROLIO_qysdsndsb_a_fb0102_C");
                     strSql.Append(" (NSRSBM,SBRQ,SSQS,SSQZ,HC,JE ) ");
                     strSql.Append("values ");
                     strSql.Append(" (@NSRSBM,@SBRQ,@SSQS,@SSQZ,@HC,@JE ) ");

@@ -46,7 +46,7 @@ namespace SQLDAL.SJDR
                     parameters[4].Value = obj_data[key].HC;
                     parameters[5].Value = obj_data[key].JE;
                     StringBuilder strSql_his = new StringBuilder();
-                    strSql_his.Append(" insert into T_ALROLIO_t_sb_qysdsndsb_a_fb0103_C");
+                    strSql_his.Append(" insert into T_ALROLIO_qysdsndsb_a_fb0103_C");
                     strSql_his.Append(" (NSRSBM,SBRQ,SSQS,SSQZ,HC,JE ) ");
                     strSql_his.Append("values ");
                     strSql_his.Append(" (@NSRSBM,@SBRQ,@SSQS,@SSQZ,@HC,@JE ) ");
@@ -104,7 +104,7 @@ namespace SQLDAL.SJDR
                     parameters[4].Value = obj_data[key].HC;
                     parameters[5].Value = obj_data[key].JE;
                     StringBuilder strSql_his = new StringBuilder();
-                    strSql_his.Append(" insert into T_ALROLIO_t_sb_qysdsndsb_a_fb0201_C");
+                    strSql_his.Append(" insert into T_ALROLIO_qysdsndsb_a_fb0201_C");
                     strSql_his.Append(" (NSRSBM,SBRQ,SSQS,SSQZ,HC,JE ) ");
                     strSql_his.Append("values ");
                     strSql_his.Append(" (@NSRSBM,@SBRQ,@SSQS,@SSQZ,@HC,@JE ) ");
@@ -155,7 +155,7 @@ namespace SQLDAL.SJDR
                     parameters[4].Value = obj_data[key].HC;
                     parameters[5].Value = obj_data[key].JE;
                     StringBuilder strSql_his = new StringBuilder();
-                    strSql_his.Append(" insert into T_ALROLIO_t_sb_qysdsndsb_a_fb0202_C");
+                    strSql_his.Append(" insert into T_ALROLIO_qysdsndsb_a_fb0202_C");
                     strSql_his.Append(" (NSRSBM,SBRQ,SSQS,SSQZ,HC,JE ) ");
                     strSql_his.Append("values ");
                     strSql_his.Append(" (@NSRSBM,@SBRQ,@SSQS,@SSQZ,@HC,@JE ) ");
@@ -206,7 +206,7 @@ namespace SQLDAL.SJDR
                     parameters[4].Value = obj_data[key].HC;
                     parameters[5].Value = obj_data[key].JE;
                     StringBuilder strSql_his = new StringBuilder();
-                    strSql_his.Append(" insert into T_ALROLIO_t_sb_qysdsndsb_a_fb0203_C");
+                    strSql_his.Append(" insert into T_ALROLIO_qysdsndsb_a_fb0203_C");
                     strSql_his.Append(" (NSRSBM,SBRQ,SSQS,SSQZ,HC,JE ) ");
                     strSql_his.Append("values ");
                     strSql_his.Append(" (@NSRSBM,@SBRQ,@SSQS,@SSQZ,@HC,@JE ) ");
@@ -266,7 +266,7 @@ namespace SQLDAL.SJDR
                     parameters[7].Value = obj_data[key].ZZJE;
                     parameters[8].Value = obj_data[key].SSJE;
                     StringBuilder strSql_his = new StringBuilder();
-                    strSql_his.Append(" insert into T_ALROLIO_t_sb_qysdsndsb_a_fb03_C");
+                    strSql_his.Append(" insert into T_ALROLIO_qysdsndsb_a_fb03_C");
                     strSql_his.Append(" (NSRSBM,SBRQ,SSQS,SSQZ,HC,TJJE,TZJE,ZZJE,SSJE ) ");
                     strSql_his.Append("values ");
                     strSql_his.Append(" (@NSRSBM,@SBRQ,@SSQS,@SSQZ,@HC,@TJJE,@TZJE,@ZZJE,@SSJE ) ");
@@ -340,7 +340,7 @@ namespace SQLDAL.SJDR
                     parameters[14].Value = obj_data[key].L10;
                     parameters[15].Value = obj_data[key].L11;
                     StringBuilder strSql_his = new StringBuilder();
-                    strSql_his.Append(" insert into T_ALROLIO_t_sb_qysdsndsb_a_fb04_C");
+                    strSql_his.Append(" insert into T_ALROLIO_qysdsndsb_a_fb04_C");
                     strSql_his.Append(" (NSRSBM,SBRQ,SSQS,SSQZ,HC,L1,L2,L3,L4,L5,L6,L7,L8,L9,L10,L11 ) ");
                     strSql_his.Append("values ");
                     strSql_his.Append(" (@NSRSBM,@SBRQ,@SSQS,@SSQZ,@HC,@L1,@L2,@L3,@L4,@L5,@L6,@L7,@L8,@L9,@L10,@L11  ) ");
@@ -391,7 +391,7 @@ namespace SQLDAL.SJDR
                     parameters[4].Value = obj_data[key].HC;
                     parameters[5].Value = obj_data[key].JE;
                     StringBuilder strSql_his = new StringBuilder();
-                    strSql_his.Append(" insert into T_ALROLIO_t_sb_qysdsndsb_a_fb05_C");
+                    strSql_his.Append(" insert into T_ALROLIO_qysdsndsb_a_fb05_C");
                     strSql_his.Append(" (NSRSBM,SBRQ,SSQS,SSQZ,HC,JE ) ");
                     strSql_his.Append("values ");
                     strSql_his.Append(" (@NSRSBM,@SBRQ,@SSQS,@SSQZ,@HC,@JE  ) ");

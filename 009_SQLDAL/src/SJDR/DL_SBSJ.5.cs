@@ -81,7 +81,7 @@ forspotvites[20].Value =obj_data[key].L16;
 forspotvites[21].Value =obj_data[key].L17;            
 
                     StringBuilder strSql = new StringBuilder();
-                    strSql.Append(" insert into T_ALROLIO_t_sb_qysdsndsb_a_fb06_C");
+                    strSql.Append(" insert into T_ALROLIO_qysdsndsb_a_fb06_C");
 					strSql.Append(" (NSRSBM,SBRQ,SSQS,SSQZ,HC,L1,L2,L3,L4,L5,L6,L7,L8,L9,L10,L11,L12,L13,L14,L15,L16,L17 ) ");					
             		strSql.Append("values ");	
 					strSql.Append(" (@NSRSBM,@SBRQ,@SSQS,@SSQZ,@HC,@L1,@L2,@L3,@L4,@L5,@L6,@L7,@L8,@L9,@L10,@L11,@L12,@L13,@L14,@L15,@L16,@L17 ) ");						
@@ -140,7 +140,7 @@ forspotvites[8].Value =obj_data[key].L4;
 forspotvites[9].Value =obj_data[key].L5;            
 
                     StringBuilder strSql = new StringBuilder();
-                    strSql.Append(" insert into T_ALROLIO_t_sb_qysdsndsb_a_fb07_C");
+                    strSql.Append(" insert into T_ALROLIO_qysdsndsb_a_fb07_C");
 					strSql.Append(" (NSRSBM,SBRQ,SSQS,SSQZ,HC,L1,L2,L3,L4,L5 ) ");					
             		strSql.Append("values ");	
 					strSql.Append(" (@NSRSBM,@SBRQ,@SSQS,@SSQZ,@HC,@L1,@L2,@L3,@L4,@L5  ) ");						
@@ -189,7 +189,7 @@ forspotvites[4].Value =obj_data[key].HC;
 forspotvites[5].Value =obj_data[key].JE;            
 
                     StringBuilder strSql = new StringBuilder();
-                    strSql.Append(" insert into T_ALROLIO_t_sb_qysdsndsb_a_fb08_C");
+                    strSql.Append(" insert into T_ALROLIO_qysdsndsb_a_fb08_C");
 					strSql.Append(" (NSRSBM,SBRQ,SSQS,SSQZ,HC,JE ) ");					
             		strSql.Append("values ");	
 					strSql.Append(" (@NSRSBM,@SBRQ,@SSQS,@SSQZ,@HC,@JE  ) ");						
@@ -250,7 +250,7 @@ forspotvites[11].Value =obj_data[key].L7;
 forspotvites[12].Value =obj_data[key].L8;            
 
                     StringBuilder strSql = new StringBuilder();
-                    strSql.Append(" insert into T_ALROLIO_t_sb_qysdsndsb_a_fb09_C");
+                    strSql.Append(" insert into T_ALROLIO_qysdsndsb_a_fb09_C");
 					strSql.Append(" (NSRSBM,SBRQ,SSQS,SSQZ,HC,L1,L2,L3,L4,L5,L6,L7,L8 ) ");					
             		strSql.Append("values ");	
 					strSql.Append(" (@NSRSBM,@SBRQ,@SSQS,@SSQZ,@HC,@L1,@L2,@L3,@L4,@L5,@L6,@L7,@L8 ) ");						

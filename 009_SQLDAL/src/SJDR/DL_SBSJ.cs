@@ -13,7 +13,7 @@ namespace SQLDAL.SJDR
     /// <summary>
     /// 数据导入申报数据数据层
     /// </summary>
-    public class DL_SBSJ
+    public partial class DL_SBSJ
     {
         #region 增值税申报-资金账户监控状态
         /// <summary>

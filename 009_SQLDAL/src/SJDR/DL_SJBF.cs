@@ -192,7 +192,7 @@ namespace SQLDAL.SJDR
         /// </summary>
         private void Add_t_sb_qysdsndsb_a_fb0101_C(ref ArrayList SQLStringList,String old_path,String new_path)
         {
-            string tbname="T_ALROLIO_t_sb_qysdsndsb_a_fb0101_C";
+            string tbname="T_ALROLIO_qysdsndsb_a_fb0101_C";
 
             SQLStringList.Add("DELETE  from " + new_path +" "+ tbname);
             string strsql = " ";
@@ -209,7 +209,7 @@ namespace SQLDAL.SJDR
 
         private void Add_t_sb_qysdsndsb_a_fb0102_C(ref ArrayList SQLStringList,String old_path,String new_path)
         {
-            string tbname="T_ALROLIO_t_sb_qysdsndsb_a_fb0102_C";
+            string tbname="T_ALROLIO_qysdsndsb_a_fb0102_C";
 
             SQLStringList.Add("DELETE  from  " + new_path +" "+ tbname);
             string strsql = " ";
@@ -226,7 +226,7 @@ namespace SQLDAL.SJDR
 
         private void Add_t_sb_qysdsndsb_a_fb0103_C(ref ArrayList SQLStringList,String old_path,String new_path)
         {
-            string tbname="T_ALROLIO_t_sb_qysdsndsb_a_fb0103_C";
+            string tbname="T_ALROLIO_qysdsndsb_a_fb0103_C";
 
             SQLStringList.Add("DELETE from  " + new_path +" "+ tbname);
             string strsql = " ";
@@ -243,7 +243,7 @@ namespace SQLDAL.SJDR
 
         private void Add_t_sb_qysdsndsb_a_fb0201_C(ref ArrayList SQLStringList,String old_path,String new_path)
         {
-            string tbname="T_ALROLIO_t_sb_qysdsndsb_a_fb0201_C";
+            string tbname="T_ALROLIO_qysdsndsb_a_fb0201_C";
 
             SQLStringList.Add("DELETE from  " + new_path +" "+ tbname);
             string strsql = " ";
@@ -260,7 +260,7 @@ namespace SQLDAL.SJDR
 
         private void Add_t_sb_qysdsndsb_a_fb0202_C(ref ArrayList SQLStringList,String old_path,String new_path)
         {
-            string tbname="T_ALROLIO_t_sb_qysdsndsb_a_fb0202_C";
+            string tbname="T_ALROLIO_qysdsndsb_a_fb0202_C";
 
             SQLStringList.Add("DELETE from  " + new_path +" "+ tbname);
 
@@ -278,7 +278,7 @@ namespace SQLDAL.SJDR
 
         private void Add_t_sb_qysdsndsb_a_fb0203_C(ref ArrayList SQLStringList,String old_path,String new_path)
         {
-            string tbname="T_ALROLIO_t_sb_qysdsndsb_a_fb0203_C";
+            string tbname="T_ALROLIO_qysdsndsb_a_fb0203_C";
 
             SQLStringList.Add("DELETE from  " + new_path +" "+ tbname);
             string strsql = " ";
@@ -298,7 +298,7 @@ namespace SQLDAL.SJDR
         /// </summary>
         private void Add_t_sb_qysdsndsb_a_fb03_C(ref ArrayList SQLStringList,String old_path,String new_path)
         {
-            string tbname="T_ALROLIO_t_sb_qysdsndsb_a_fb03_C";
+            string tbname="T_ALROLIO_qysdsndsb_a_fb03_C";
 
             SQLStringList.Add("DELETE  from " + new_path +" "+ tbname);
             string strsql = " ";
@@ -320,7 +320,7 @@ namespace SQLDAL.SJDR
         /// </summary>
         private void Add_t_sb_qysdsndsb_a_fb04_C(ref ArrayList SQLStringList,String old_path,String new_path)
         {
-            string tbname="T_ALROLIO_t_sb_qysdsndsb_a_fb04_C";
+            string tbname="T_ALROLIO_qysdsndsb_a_fb04_C";
 
             SQLStringList.Add("DELETE from  " + new_path +" "+ tbname);
             string strsql = " ";
@@ -339,7 +339,7 @@ namespace SQLDAL.SJDR
 
         private void Add_t_sb_qysdsndsb_a_fb05_C(ref ArrayList SQLStringList,String old_path,String new_path)
         {
-            string tbname="T_ALROLIO_t_sb_qysdsndsb_a_fb05_C";
+            string tbname="T_ALROLIO_qysdsndsb_a_fb05_C";
 
             SQLStringList.Add("DELETE from  " + new_path +" "+ tbname);
             string strsql = " ";
@@ -359,7 +359,7 @@ namespace SQLDAL.SJDR
         /// </summary>
         private void Add_t_sb_qysdsndsb_a_fb06_C(ref ArrayList SQLStringList,String old_path,String new_path)
         {
-            string tbname="T_ALROLIO_t_sb_qysdsndsb_a_fb06_C";
+            string tbname="T_ALROLIO_qysdsndsb_a_fb06_C";
 
             SQLStringList.Add("DELETE from  " + new_path +" "+ tbname);
             string strsql = " ";
@@ -381,7 +381,7 @@ namespace SQLDAL.SJDR
         /// </summary>
         private void Add_t_sb_qysdsndsb_a_fb07_C(ref ArrayList SQLStringList,String old_path,String new_path)
         {
-            string tbname="T_ALROLIO_t_sb_qysdsndsb_a_fb07_C";
+            string tbname="T_ALROLIO_qysdsndsb_a_fb07_C";
 
             SQLStringList.Add("DELETE from   " + new_path +" "+ tbname);
             string strsql = " ";
@@ -400,7 +400,7 @@ namespace SQLDAL.SJDR
 
         private void Add_t_sb_qysdsndsb_a_fb08_C(ref ArrayList SQLStringList,String old_path,String new_path)
         {
-            string tbname="T_ALROLIO_t_sb_qysdsndsb_a_fb08_C";
+            string tbname="T_ALROLIO_qysdsndsb_a_fb08_C";
 
             SQLStringList.Add("DELETE from   " + new_path +" "+ tbname);
             string strsql = " ";
@@ -420,7 +420,7 @@ namespace SQLDAL.SJDR
         /// </summary>
         private void Add_t_sb_qysdsndsb_a_fb09_C(ref ArrayList SQLStringList,String old_path,String new_path)
         {
-            string tbname="T_ALROLIO_t_sb_qysdsndsb_a_fb09_C";
+            string tbname="T_ALROLIO_qysdsndsb_a_fb09_C";
 
             SQLStringList.Add("DELETE from   " + new_path +" "+ tbname);
             string strsql = " ";
@@ -443,7 +443,7 @@ namespace SQLDAL.SJDR
         /// </summary>
         private void Add_t_sb_qysdsndsb_a_jbxx_c(ref ArrayList SQLStringList,String old_path,String new_path)
         {
-            string tbname="T_ALROLIO_t_sb_qysdsndsb_a_jbxx_c";
+            string tbname="T_ALROLIO_qysdsndsb_a_jbxx_c";
 
             SQLStringList.Add("DELETE from   " + new_path +" "+ tbname);
             string strsql = " ";

@@ -1,9 +1,6 @@
 using System.Windows.Forms;
 
-using MOD = Model.Comm;
-using DAL.Comm;
 using System.Security.Cryptography;
-using BLL.Comm;
 namespace EvnoVik.BL
 {
     public class ysb

@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using EvnoVik.BL;
-using Model.SJDR;
 using EvnoVik.BL.SJDR;
 using Model;
 using DevComponents.DotNetBar;
@@ -17,7 +16,7 @@ namespace EvnoVik.Forms
     public partial class Frm_SB_QYSDS_A : Office2007Form 
     {
         string date;
-        BL_SJDR obj_sjdr = new BL_SJDR();
+        EvnoVik.BL.BL_SJDR obj_sjdr = new EvnoVik.BL.BL_SJDR();
         BL_CSBB obj_csbb = new BL_CSBB();
         public Frm_SB_QYSDS_A()
           {

@@ -6,7 +6,6 @@ using DevComponents.DotNetBar;
 using EvnoVik.BL;
 using Model;
 using Common;
-using DevComponents.DotNetBar.SuperGrid;
 namespace EvnoVik.Forms
 {
     public partial class Frm_ZCFZB : DevComponents.DotNetBar.Office2007Form

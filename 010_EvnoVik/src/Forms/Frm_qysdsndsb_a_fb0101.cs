@@ -15,7 +15,7 @@ namespace EvnoVik.Forms
         {
             InitializeComponent();
         }
-        BL_SJDR obj_sjdr = new BL_SJDR();
+        EvnoVik.BL.BL_SJDR obj_sjdr = new EvnoVik.BL.BL_SJDR();
         BL_CSBB obj_csbb = new BL_CSBB();
         private void btn_cx_Click(object sender, EventArgs e)
         {

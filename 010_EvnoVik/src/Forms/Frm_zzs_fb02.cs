@@ -17,7 +17,7 @@ namespace EvnoVik.Forms
         /// <summary>
         /// Data access for saving the schedule lines.
         /// </summary>
-        BL_SJDR obj_sjdr = new BL_SJDR();
+        EvnoVik.BL.BL_SJDR obj_sjdr = new EvnoVik.BL.BL_SJDR();
         /// <summary>
         /// Data access for loading the schedule lines of a period.
         /// </summary>

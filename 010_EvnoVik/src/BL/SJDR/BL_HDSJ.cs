@@ -5,15 +5,12 @@ using System.Xml;
 using System.Data;
 using System.IO;
 
-using Model.Comm;
-using DAL.Comm;
-using BLL.Comm;
 using DevComponents.DotNetBar;
 namespace EvnoVik.BL.SJDR
 {
     public class BL_HDSJ
     {
-        BL_SJDR obj_BL_SJDR = new BL_SJDR();
+        EvnoVik.BL.BL_SJDR obj_BL_SJDR = new EvnoVik.BL.BL_SJDR();
         public static string path = "";
         /// <summary>
         /// 导入纳税人信息（广州版）

@@ -20,7 +20,7 @@ namespace EvnoVik.BL.SJDR
     /// </summary>
     public class BL_SBSJ
     {
-        BL_SJDR obj_BL_SJDR = new BL_SJDR();
+        EvnoVik.BL.BL_SJDR obj_BL_SJDR = new EvnoVik.BL.BL_SJDR();
         private string _ks = "201007";
         private string _js = "201009";
         /// <summary>

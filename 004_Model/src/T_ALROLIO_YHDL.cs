@@ -1,4 +1,4 @@
-namespace Data_Port.Model
+namespace Model
 {
     /// <summary>
     /// T_ALROLIO_YHDL:实体类(属性说明自动提取数据库字段的描述信息)

@@ -1,4 +1,4 @@
-namespace Data_Port.Model
+namespace Model
 {
     /// <summary>
     /// Plain data holder with no validation. HC is a string, and NCS and QMS stay at zero until

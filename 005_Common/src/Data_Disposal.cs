@@ -4,7 +4,7 @@ using System.IO;
 using System.Xml;
 
 
-namespace Data_Port.Common
+namespace Common
 {
     public class Data_Disposal
     {
@@ -139,6 +139,33 @@ namespace Data_Port.Common
             string time = date_temp.Year + month_1;
             return time;
         }
+        /// <summary>
+        /// 两个日期(yyyyMM 或 yyyy-MM-dd)相差的月数：end 减 start
+        /// </summary>
+        public static int MonthDiff(string end, string start)
+        {
+            string e = end.Replace("-", "");
+            string s = start.Replace("-", "");
+            return (Convert.ToInt32(e.Substring(0, 4)) - Convert.ToInt32(s.Substring(0, 4))) * 12
+                + Convert.ToInt32(e.Substring(4, 2)) - Convert.ToInt32(s.Substring(4, 2));
+        }
+
+        /// <summary>
+        /// 将对象转换成字符串，空值为空串
+        /// </summary>
+        public static string Get_String(object temp)
+        {
+            return temp == null ? "" : temp.ToString();
+        }
+
+        /// <summary>
+        /// 年月(yyyyMM)转成该月一日的日期文本 yyyy-MM-dd
+        /// </summary>
+        public static string Get_SortDate(string time_temp)
+        {
+            return time_temp.Substring(0, 4) + "-" + time_temp.Substring(4, 2) + "-01";
+        }
+
         public static string ADD_Year(string time_temp, int year_count)
         {
             // Only the year changes and the month is copied as it is, so ("201402", 1) gives
