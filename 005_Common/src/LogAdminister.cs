@@ -696,7 +696,8 @@ namespace Common
             info = none,
             LogEvent = none,
             Other = none,
-            G = examine
+            G = examine,
+            数据导入_申报数据导入 = none
         }
 
         /// <summary>

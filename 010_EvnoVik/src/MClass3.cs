@@ -418,11 +418,11 @@ and hc_xh not in ('8','9','10','11','30','31','32','34','35','36') ";
             // matches, the sums are NULL and turn into empty strings in the summary line. Only the
             // first six characters of SSQS are compared, so Date1 must be in that same
             // six-character form to match.
-            string sql = "SELECT sum(ZCP_FS), sum(ZCP_JE),sum(TP_FS), sum(TP_JE), sum(FP_FS)FROM T_ALROLIO_XH_FP a where a.NSRSBM = '{0}' and substring(a.SSQS,1,6) ='{1}'";
+            string sql = "SELECT sum(ZCP_FS), sum(ZCP_JE),sum(TP_FS), sum(TP_JE), sum(FP_FS)FROM T_ALROLIO_XH_FP a where a.NSRSBM = '{0}' and substring(a.SSQS from 1 for 6) ='{1}'";
             // The detail rows are joined to T_ALROLIO_XH_FP_JQBH by machine number to pick up SZ. A
             // machine number missing from that table drops its rows from the list, but they still
             // count in the summary totals above.
-            string sql2 = "select a.JQBH,a.SSQS,b.SZ,a.ZCP_FS,a.ZCP_JE,a.TP_FS,a.TP_JE,a.FP_FS  from T_ALROLIO_XH_FP a , T_ALROLIO_XH_FP_JQBH b  where  b.JQBH = a.JQBH and a.NSRSBM = '{0}' and substring(a.SSQS,1,6) ='{1}' order by a.JQBH ";
+            string sql2 = "select a.JQBH,a.SSQS,b.SZ,a.ZCP_FS,a.ZCP_JE,a.TP_FS,a.TP_JE,a.FP_FS  from T_ALROLIO_XH_FP a , T_ALROLIO_XH_FP_JQBH b  where  b.JQBH = a.JQBH and a.NSRSBM = '{0}' and substring(a.SSQS from 1 for 6) ='{1}' order by a.JQBH ";
             string Tip = "<div class='mytitle'>用户卡日交易数据情况</div><div class='mytitle_c'> 所属期间 [DATE1]--[DATE2]</div><div class='mytitle_c'> 汇总数据：正常票：[ZCPFS]张,金额[ZCFJE]元 退票：[TPFS]张,金额[TPJE]元 废票：[FPFS]张</div>";
             string TempCol = "";
             string Temp1 = "";
@@ -485,10 +485,10 @@ and hc_xh not in ('8','9','10','11','30','31','32','34','35','36') ";
             // dates. Both CASE expressions key off CGBJ: '0' gives failed status and the ordinary
             // invoice type, and any other value gives success and the special invoice type.
             string sql =
-"select substring(SSQS,1,6),substring(SSQZ,1,6), CASE WHEN CGBJ = '0' THEN '报税失败' ELSE '报税成功' END AS cgbj "
+"select substring(SSQS from 1 for 6),substring(SSQZ from 1 for 6), CASE WHEN CGBJ = '0' THEN '报税失败' ELSE '报税成功' END AS cgbj "
  + "\r\n" + ",CASE WHEN CGBJ = '0' THEN '增值税普通发票' ELSE '增值税专用发票' END AS fblb,QCKC "
   + "\r\n" + " ,BQLG,BQTH,BQKJ,QMKC,ZCP_FS,ZCP_JE,ZCP_SE,FP_FS,FP_JE,FP_SE "
-   + "\r\n" + "  from T_ALROLIO_XH_FP_ZZS a   where a.NSRSBM = '{0}' and substring(a.SSQS,1,6) ='{1}' ";
+   + "\r\n" + "  from T_ALROLIO_XH_FP_ZZS a   where a.NSRSBM = '{0}' and substring(a.SSQS from 1 for 6) ='{1}' ";
             string Tip = "<div class='mytitle'> 增值税发票开票明细</div><div class='mytitle_c'> 所属期间 [DATE1]--[DATE2]</div>";
             string TempCol = "";
             string Temp = "";
@@ -874,7 +874,7 @@ and hc_xh not in ('8','9','10','11','30','31','32','34','35','36') ";
         {
             // Takes every template whose szdm starts with '2'. A name stored as '0' is shown
             // blank. The 23 selected columns map one-to-one onto {0}–{22} in the row template.
-            string sql = @"select case when mc='0' then '' else  mc end,a.hc,yssr_je,qqdjxmyyexj_je, yyecj_je,shspjm_je,qtdjxm_je, ysjcxm_je,ysyye_je,mssr_je,sl,bqsexj_je, bqynse_je, mjse_je,qcqjse_je,qjdjse_je,bqyjsexj_je,bqyjynse_je,bqybkjse_je, bqyjqjse_je,bqyinjsexj_je,bqqmyjse_je,bqqmyjqjse_je  from  (select * from t_temp_dm_csbb_hc  where substring(szdm from 1 for 1)='2'  and hc not like '%-%') a left join   
+            string sql = @"select case when mc='0' then '' else  mc end,a.hc,yssr_je,qqdjxmyyexj_je, yyecj_je,shspjm_je,qtdjxm_je, ysjcxm_je,ysyye_je,mssr_je,sl,bqsexj_je, bqynse_je, mjse_je,qcqjse_je,qjdjse_je,bqyjsexj_je,bqyjynse_je,bqybkjse_je, bqyjqjse_je,bqyinjsexj_je,bqqmyjse_je,bqqmyjqjse_je  from  (select * from t_temp_dm_csbb_hc  where substring(szdm from 1 for 2)='02'  and hc not like '%-%') a left join   
 (select *  from  T_ALROLIO_YYS_CZZS_C where  NSRSBM = '{0}' and  SSQS ='{1}' and hc not like '%-%') b on a.hc = b.hc  order by cast(a.hc as integer)";
             string Tip = "<div class='mytitle'> 营业税纳税申报表 </div><div class='mytitle_c'> 所属期间 [DATE1]--[DATE2]</div>";
             string TempCol = "";

@@ -205,6 +205,42 @@ namespace SQLDAL.SJDR
 			}
 		}
 		/// <summary>
+		/// 增加税种登记代码对照
+		/// </summary>
+		public int Add_SZDJ(Model.T_ALROLIO_DM_SZDZ obj_szdz)
+		{
+			try
+			{
+				FirebirdSql.Data.FirebirdClient.FbParameter[] prams = {
+					new FirebirdSql.Data.FirebirdClient.FbParameter("@DZZSPM", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar,50),
+					new FirebirdSql.Data.FirebirdClient.FbParameter("@DZZSPM_MC", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar,200),
+					new FirebirdSql.Data.FirebirdClient.FbParameter("@DZZSXMDM", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar,50),
+					new FirebirdSql.Data.FirebirdClient.FbParameter("@DZZSXMDM_MC", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar,200),
+					new FirebirdSql.Data.FirebirdClient.FbParameter("@HDSL", FirebirdSql.Data.FirebirdClient.FbDbType.Decimal),
+					new FirebirdSql.Data.FirebirdClient.FbParameter("@YNSE", FirebirdSql.Data.FirebirdClient.FbDbType.Decimal),
+					new FirebirdSql.Data.FirebirdClient.FbParameter("@ZSXMDM", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar,50),
+					new FirebirdSql.Data.FirebirdClient.FbParameter("@ZSXMDM_MC", FirebirdSql.Data.FirebirdClient.FbDbType.VarChar,200)};
+				prams[0].Value = obj_szdz.DZZSPM;
+				prams[1].Value = obj_szdz.DZZSPM_MC;
+				prams[2].Value = obj_szdz.DZZSXMDM;
+				prams[3].Value = obj_szdz.DZZSXMDM_MC;
+				prams[4].Value = obj_szdz.HDSL;
+				prams[5].Value = obj_szdz.YNSE;
+				prams[6].Value = obj_szdz.ZSXMDM;
+				prams[7].Value = obj_szdz.ZSXMDM_MC;
+				System.Text.StringBuilder strSql = new System.Text.StringBuilder();
+				strSql.Append(" insert into T_ALROLIO_DM_SZDZ");
+				strSql.Append(" (DZZSPM,DZZSPM_MC,DZZSXMDM,DZZSXMDM_MC,HDSL,YNSE,ZSXMDM,ZSXMDM_MC) ");
+				strSql.Append("values ");
+				strSql.Append(" (@DZZSPM,@DZZSPM_MC,@DZZSXMDM,@DZZSXMDM_MC,@HDSL,@YNSE,@ZSXMDM,@ZSXMDM_MC) ");
+				return SqlHelper.ExecuteSql(strSql.ToString(), prams);
+			}
+			catch
+			{
+				return 0;
+			}
+		}
+		/// <summary>
 		/// 获取经营项目
 		/// </summary>
 		/// <param name="str_where"></param>

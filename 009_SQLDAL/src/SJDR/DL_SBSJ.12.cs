@@ -109,6 +109,14 @@ namespace SQLDAL.SJDR
             dt = SqlHelper.Query(sql).Tables[0];
             return dt;
         }
+        /// <summary>
+        /// 取得空白模板 增值税纳税申报表  表二
+        /// </summary>
+        public System.Data.DataTable Get_ZSS_HC_FB02_temp()
+        {
+            string sql = "select mc,hc as HC_XH,0 as FS,0.00 as JE,0.00 as SE from t_temp_dm_csbb_hc where szdm ='01_zzs_fb2' and hc not like '%-%' order by cast(hc as integer)";
+            return SqlHelper.Query(sql).Tables[0];
+        }
 
         #endregion
 

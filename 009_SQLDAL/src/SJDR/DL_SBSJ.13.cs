@@ -151,6 +151,28 @@ namespace SQLDAL.SJDR
         }
 
         /// <summary>
+        /// 清空纳税人的申报数据和检测结果，保留纳税人信息
+        /// </summary>
+        public int DeleNsrxx_main(string nsrsbm)
+        {
+            string[] tables = { "T_ALROLIO_SB_QYSDS_A", "T_ALROLIO_SB_QYSDS_B", "T_ALROLIO_SB_ZZS_XGM_MX", "T_ALROLIO_SB_ZZS_XGM_ZB",
+                "T_ALROLIO_qysdsndsb_a_fb0101_C", "T_ALROLIO_qysdsndsb_a_fb0102_C", "T_ALROLIO_qysdsndsb_a_fb0103_C", "T_ALROLIO_qysdsndsb_a_fb0201_C",
+                "T_ALROLIO_qysdsndsb_a_fb0202_C", "T_ALROLIO_qysdsndsb_a_fb0203_C", "T_ALROLIO_qysdsndsb_a_fb03_C", "T_ALROLIO_qysdsndsb_a_fb04_C",
+                "T_ALROLIO_qysdsndsb_a_fb05_C", "T_ALROLIO_qysdsndsb_a_fb06_C", "T_ALROLIO_qysdsndsb_a_fb07_C", "T_ALROLIO_qysdsndsb_a_fb08_C",
+                "T_ALROLIO_qysdsndsb_a_fb09_C", "T_ALROLIO_qysdsndsb_a_jbxx_c", "T_ALROLIO_t_sb_qysdsndsb_a_zb", "T_ALROLIO_YYS_CZZS_C",
+                "T_ALROLIO_ZCFZB_C", "T_ALROLIO_ZZS_ZB_C", "T_ALROLIO_ZZSYBNSRC", "T_ALROLIO_SYB_C", "T_ALROLIO_ZJJG", "T_ALROLIO_ZBXS",
+                "T_ALROLIO_FSZ", "T_ALROLIO_FAQYZT" };
+            List<string> strSqlList = new List<string>();
+            List<FbParameter[]> parList = new List<FbParameter[]>();
+            foreach (string table in tables)
+            {
+                strSqlList.Add(" delete from " + table + " where nsrsbm = @NSRSBM");
+                parList.Add(new FbParameter[] { new FbParameter("@NSRSBM", nsrsbm) });
+            }
+            return SqlHelper.ExecuteSqlTran(strSqlList, parList) ? 1 : 0;
+        }
+
+        /// <summary>
         /// 获取代码税种对照数据
         /// </summary>
         /// <returns></returns>
@@ -181,6 +203,8 @@ namespace SQLDAL.SJDR
             + " select 'grsds' mc, count(*) c_count ,ssqs from T_SB_GRSDS_MX where 1=1 " + str_where + "  group by ssqs  "
             + " union "
             + " select 'ZZS_ZB' mc, count(*) c_count ,ssqs from T_ALROLIO_ZZS_ZB_C where 1=1 " + str_where + "  group by ssqs  "
+            + " union "
+            + " select 'ZZS_NEW' mc, count(*) c_count ,ssqs from T_ALROLIO_ZZS_ZB_C where 1=1 " + str_where + "  group by ssqs  "
             + " union "
             + " select 'YYS' mc,count(*) c_count ,ssqs from T_ALROLIO_YYS_CZZS_C where 1=1  " + str_where + "  group by ssqs "
             + " union "
@@ -248,12 +272,12 @@ namespace SQLDAL.SJDR
         public DataTable Get_CWBB_HC_ZCFZB(string bb_bh, string nsrsbm, string ssqs, string bblx)
         {
             string strSql = "  select  D.mc,D.hc_k,D.qms,D.mc,bb_dm,bb_bh,nsrsbm,ssqs,ssqz,b.qms as new_ncs from";
-            strSql += " ( SELECT   z.HC AS hc_z, k.hc AS hc_k, k.mc, z.NCS, "
+            strSql += " ( SELECT   z.HC AS hc_z, k.hc AS hc_k, k.xh1, k.mc, z.NCS, "
                  + "z.QMS,k.bb_bh, z.SSQS, z.SSQZ, z.NSRSBM, k.bb_dm"
-                 + " FROM     dbo.T_ALROLIO_ZCFZB_C AS z RIGHT JOIN"
-                    + " (   select a.hc, a.mc, a.bb_bh, a.bb_dm from t_dm_kjbb a where substring(bbmc from 1 for 5) = '" + Quote(bb_bh) + "' and CHAR_LENGTH(a.hc)>0  ";
+                 + " FROM     T_ALROLIO_ZCFZB_C AS z RIGHT JOIN"
+                    + " (   select a.hc AS xh1, a.hc, a.mc, a.bb_bh, a.bb_dm from t_dm_kjbb a where substring(bbmc from 1 for 5) = '" + Quote(bb_bh) + "' and CHAR_LENGTH(a.hc)>0  ";
             strSql += " order by cast(hc as integer)) as k  ON z.BB_BH = k.bb_bh AND z.HC = k.xh1 AND Z.NSRSBM='" + Quote(nsrsbm) + @"' AND SSQS ='" + Quote(ssqs) + @"' ";
-            strSql += @"  ) D   left join  (select qms ,hc  from  T_ALROLIO_ZCFZB_C where 1=1  and (select max(output) from s_add_months(ssqs,12)) = substring('" + Quote(ssqs) + @"' from 1 for 4) +'12'";
+            strSql += @"  ) D   left join  (select qms ,hc  from  T_ALROLIO_ZCFZB_C where 1=1  and (select max(output) from s_add_months(ssqs,12)) = substring('" + Quote(ssqs) + @"' from 1 for 4) ||'12'";
             strSql += " and nsrsbm ='" + Quote(nsrsbm) + @"' ) as b  on D.xh1 =b.hc  ";
 
 
@@ -276,7 +300,7 @@ namespace SQLDAL.SJDR
             string strSql = "  select  D.mc,D.xh1,D.hc_k,D.bys,D.mc,bb_dm,bb_bh,nsrsbm,ssqs,ssqz,b.njs from";
             strSql += " ( SELECT   z.HC AS hc_z, k.hc AS hc_k, k.mc, z.bys, "
                  + " k.xh1, k.bb_bh, z.SSQS, z.SSQZ, z.NSRSBM, k.bb_dm"
-                 + " FROM     dbo.T_ALROLIO_SYB_C AS z RIGHT JOIN"
+                 + " FROM     T_ALROLIO_SYB_C AS z RIGHT JOIN"
                     + " (   select a.hc AS xh1, a.hc, a.mc, a.bb_bh, a.bb_dm from t_dm_kjbb a where substring(bbmc from 1 for 5) = '" + Quote(bb_bh) + "' and CHAR_LENGTH(a.hc)>0  ";
             strSql += @" ) as k  ON z.BB_BH = k.bb_bh AND z.HC = k.xh1 AND Z.NSRSBM='" + Quote(nsrsbm) + @"' AND SSQS ='" + Quote(ssqs) + @"' ";
             strSql += @"  ) D   left join  (select sum(bys) njs ,hc  from  T_ALROLIO_SYB_C where 1=1  and substring(ssqs from 5 for 2) <=substring('" + Quote(ssqs) + @"' from 5 for 2) and substring(ssqs from 1 for 4) =substring('" + Quote(ssqs) + @"' from 1 for 4)";

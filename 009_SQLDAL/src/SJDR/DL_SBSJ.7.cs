@@ -345,9 +345,9 @@ namespace SQLDAL.SJDR
         public DataTable Get_ZZS_FB03(string nsrsbm, string ssqs)
         {
             DataTable dt = new DataTable();
-            string str_sql = "select mc,HC_XH,DQSBDKGDZCJXSE,DQSBDKGDZCJXSELJ from T_ALROLIO_SB_ZZS_FB3 a , t_temp_dm_csbb_hc b " +
-                " where  b.hc = a.hc_xh and b.szdm ='01_zzs_fb3' and  a.NSRSBM = '" + (nsrsbm ?? "").Replace("'", "''") + "' and a.SSQS = '" + (ssqs ?? "").Replace("'", "''") + "' "+
-                "and hc_xh not like '%-%'  order by cast(hc_xh as integer) ";
+            string str_sql = "select mc,b.hc as HC_XH,DQSBDKGDZCJXSE,DQSBDKGDZCJXSELJ,a.SSQS from t_temp_dm_csbb_hc b left join T_ALROLIO_SB_ZZS_FB3 a " +
+                " on  b.hc = a.hc_xh and  a.NSRSBM = '" + (nsrsbm ?? "").Replace("'", "''") + "' and a.SSQS = '" + (ssqs ?? "").Replace("'", "''") + "' where b.szdm ='01_zzs_fb3' "+
+                "and b.hc not like '%-%'  order by cast(b.hc as integer) ";
             
             dt = SqlHelper.Query(str_sql).Tables[0];
             return dt;

@@ -279,10 +279,9 @@ namespace EvnoVik.BL
         {
             try
             {
-                // Convert.ToString is applied to the first model object and not to a property of
-                // it. The delete key is therefore whatever that object's ToString returns. An
-                // empty list throws, and the method returns 0.
-                string ql = " delete from T_ALROLIO_DJ_SZDZ where nsrsbm ='" + SqlStr(Convert.ToString(obj_szdz[obj_szdz.Keys[0]])) + "'";
+                // The delete is keyed on the first entry's taxpayer. An empty list throws, and the
+                // method returns 0.
+                string ql = " delete from T_ALROLIO_DJ_SZDZ where nsrsbm ='" + SqlStr(obj_szdz[obj_szdz.Keys[0]].NSRSBM) + "'";
                 SqlHelper.ExecuteSql(ql);
                 for (int i = 0; i < obj_szdz.Count; i++)
                 {
@@ -304,7 +303,7 @@ namespace EvnoVik.BL
             {
                 // Same replace pattern as Add_SZDZ: one delete keyed from the first entry, then
                 // insert everything.
-                string ql = " delete from T_ALROLIO_DJ_SZPM where nsrsbm ='" + SqlStr(Convert.ToString(obj_szdz[obj_szdz.Keys[0]])) + "'";
+                string ql = " delete from T_ALROLIO_DJ_SZPM where nsrsbm ='" + SqlStr(obj_szdz[obj_szdz.Keys[0]].NSRSBM) + "'";
                 SqlHelper.ExecuteSql(ql);
                 for (int i = 0; i < obj_szdz.Count; i++)
                 {

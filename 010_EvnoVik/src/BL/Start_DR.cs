@@ -216,10 +216,9 @@ namespace EvnoVik.BL
         public List<ysb> Get_FilesName(string path, string ksrq, string jsrq, List<ysb> lst_files, string nsrsbm, int tt)
         {
             int count = 0;
-            // The search stops descending at the first folder whose path ends exactly in "\SBSJ";
-            // folders below it are never searched. The comparison is case-sensitive, and a path
-            // shorter than five characters throws here.
-            if (path.Substring(path.Length - 5, 5).Equals("\\SBSJ")) //判断是否按照规范存放数据
+            // The search stops descending at the first folder named "SBSJ"; folders below it are
+            // never searched. The comparison is case-sensitive.
+            if (System.IO.Path.GetFileName(path).Equals("SBSJ")) //判断是否按照规范存放数据
             {
                 string path1 = path + "\\Data";
                 string path2 = path + "\\ToSend";

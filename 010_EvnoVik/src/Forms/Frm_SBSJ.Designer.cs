@@ -1,6 +1,6 @@
 namespace EvnoVik.Forms
 {
-    partial class Frm_SBSJ
+    partial class Frm_SBSJ_1
     {
         private System.ComponentModel.IContainer components = null;
 

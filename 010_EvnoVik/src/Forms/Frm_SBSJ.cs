@@ -7,7 +7,7 @@ using Common;
 
 namespace EvnoVik.Forms
 {
-    public partial class Frm_SBSJ : Form
+    public partial class Frm_SBSJ_1 : Form
     {       
         #region 变量和初始化窗体
 
@@ -18,12 +18,22 @@ namespace EvnoVik.Forms
         string nsrmc = null;
         MClass3 mclass = new MClass3();
 
-        public Frm_SBSJ()
+        public Frm_SBSJ_1()
         {
             InitializeComponent();
         }
 
-        public Frm_SBSJ(string type,string ks,string js,string nsrsb,string mc)
+        public Frm_SBSJ_1(string type, string ks, string js)
+            : this(type, ks, js, UserInfo.str_nsrsbm, UserInfo.str_nsrmc)
+        {
+        }
+
+        public Frm_SBSJ_1(string type, string ks, string js, string nsrsb)
+            : this(type, ks, js, nsrsb, UserInfo.str_nsrmc)
+        {
+        }
+
+        public Frm_SBSJ_1(string type,string ks,string js,string nsrsb,string mc)
         {
             InitializeComponent();
             _type = type.Trim();

@@ -170,12 +170,14 @@ namespace EvnoVik.Forms
             // 
             // col_xm
             // 
+            this.col_xm.DataPropertyName = "mc";
             this.col_xm.HeaderText = "项目";
             this.col_xm.Name = "col_xm";
             this.col_xm.Visible = false;
             // 
             // col_hc
             // 
+            this.col_hc.DataPropertyName = "HC_XH";
             this.col_hc.HeaderText = "行次";
             this.col_hc.Name = "col_hc";
             this.col_hc.Visible = false;
@@ -185,6 +187,7 @@ namespace EvnoVik.Forms
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle3.BackColor = System.Drawing.Color.GhostWhite;
             this.col_fs.DefaultCellStyle = dataGridViewCellStyle3;
+            this.col_fs.DataPropertyName = "FS";
             this.col_fs.HeaderText = "份数";
             this.col_fs.Name = "col_fs";
             this.col_fs.Visible = false;
@@ -195,12 +198,14 @@ namespace EvnoVik.Forms
             dataGridViewCellStyle4.BackColor = System.Drawing.Color.GhostWhite;
             this.col_je.DefaultCellStyle = dataGridViewCellStyle4;
             this.col_je.FillWeight = 86.25893F;
+            this.col_je.DataPropertyName = "JE";
             this.col_je.HeaderText = "金额";
             this.col_je.Name = "col_je";
             // 
             // col_se
             // 
             this.col_se.FillWeight = 83.67114F;
+            this.col_se.DataPropertyName = "SE";
             this.col_se.HeaderText = "税额";
             this.col_se.Name = "col_se";
             // 

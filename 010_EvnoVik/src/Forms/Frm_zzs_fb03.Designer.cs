@@ -193,6 +193,7 @@ namespace EvnoVik.Forms
             // col_mc
             // 
             this.col_mc.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+            this.col_mc.DataPropertyName = "mc";
             this.col_mc.HeaderText = "项目";
             this.col_mc.Name = "col_mc";
             this.col_mc.ReadOnly = true;
@@ -201,6 +202,7 @@ namespace EvnoVik.Forms
             // col_hc
             // 
             this.col_hc.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+            this.col_hc.DataPropertyName = "HC_XH";
             this.col_hc.HeaderText = "行次";
             this.col_hc.Name = "col_hc";
             this.col_hc.Width = 54;
@@ -211,6 +213,7 @@ namespace EvnoVik.Forms
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.Color.FloralWhite;
             this.col_gdzcjxse.DefaultCellStyle = dataGridViewCellStyle3;
+            this.col_gdzcjxse.DataPropertyName = "DQSBDKGDZCJXSE";
             this.col_gdzcjxse.HeaderText = "当期申报抵扣的固定资产进项税额";
             this.col_gdzcjxse.Name = "col_gdzcjxse";
             this.col_gdzcjxse.ReadOnly = true;
@@ -223,6 +226,7 @@ namespace EvnoVik.Forms
             dataGridViewCellStyle4.BackColor = System.Drawing.Color.GhostWhite;
             this.col_gxselj.DefaultCellStyle = dataGridViewCellStyle4;
             this.col_gxselj.FillWeight = 5.010352F;
+            this.col_gxselj.DataPropertyName = "DQSBDKGDZCJXSELJ";
             this.col_gxselj.HeaderText = "当期申报抵扣的固定资产进项税额累计";
             this.col_gxselj.Name = "col_gxselj";
             this.col_gxselj.Width = 148;

@@ -184,6 +184,14 @@ namespace EvnoVik.BL.SJDR
             }
         }
         /// <summary>
+        /// 导入数据 - 税种核定（税种登记与税种品目）
+        /// </summary>
+        /// <returns>导入的文件数</returns>
+        public int DR_szhd()
+        {
+            return DR_SZDZ() + DR_SZPM();
+        }
+        /// <summary>
         /// 导入数据 - 税种登记
         /// </summary>
         /// <returns></returns>

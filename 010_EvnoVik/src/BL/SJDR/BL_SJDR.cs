@@ -936,7 +936,7 @@ namespace EvnoVik.BL.SJDR
         }
         string str_where_qysdsa = "and n.nsrsbm in (" + nsrsbh_list + ")  and ssqs='" + EscapeSql(ssqs.Substring(0, 4)) + slq + "'";
 
-        return obj_DL_SBSJ.Get_SB_DATA(str_where, str_where_yys, str_where_qysdsa);
+        return new EvnoVik.BL.BL_SJDR().Get_SB_DATA(nsrsbh, ssqs);
 
     }
     public DataTable Get_SB_DATA_null(string nsrsbm, string nsrmc, string ssqs)
@@ -1003,7 +1003,7 @@ namespace EvnoVik.BL.SJDR
     public DataTable Get_YSB(string nsrsbh, string ssqs,string ssqz)
     {
         string str_where = " and nsrsbm ='" + EscapeSql(nsrsbh) + "' and ssqs >='" + EscapeSql(ssqs) + "' and ssqs <='"+EscapeSql(ssqz)+"' ";
-        return obj_DL_SBSJ.Get_YSB(str_where);
+        return new EvnoVik.BL.BL_SJDR().Get_YSB(nsrsbh, ssqs, ssqz);
 
     }
 

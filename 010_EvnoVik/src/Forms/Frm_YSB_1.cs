@@ -2,12 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using Data_Port;
-using Data_Port.BL;
+using EvnoVik.BL;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 
-namespace Data_Port.Forms
+namespace EvnoVik.Forms
 {
     public partial class Frm_YSB_1 : Office2007Form
     {
@@ -15,7 +14,7 @@ namespace Data_Port.Forms
         /// Holds the rows the user chose to overwrite. Lst_F returns it. It is emptied by Skip and
         /// stays empty if the window is closed any other way.
         /// </summary>
-        List<FileRecord> lst = new List<FileRecord>();
+        List<ysb> lst = new List<ysb>();
         DataTable tb_s;
         /// <summary>
         /// 构造
@@ -56,13 +55,12 @@ namespace Data_Port.Forms
                     // false, so only ticked rows are kept.
                     if (Convert.ToBoolean(dgv_data.Rows[i].Cells["col_chk"].Value) == true)
                     {
-                        FileRecord temp = new FileRecord();
+                        ysb temp = new ysb();
                         temp.filename = dgv_data.Rows[i].Cells["col_file"].Value.ToString();
-                        // This mapping mirrors how Start_DR filled the table: sz goes back to
-                        // Size, ssqs to Sequence and mc to Mark.
-                        temp.Sequence = dgv_data.Rows[i].Cells["col_ssq"].Value.ToString();
-                        temp.Size = dgv_data.Rows[i].Cells["col_sz"].Value.ToString();
-                        temp.Mark = dgv_data.Rows[i].Cells["col_mc"].Value.ToString();
+                        // This mapping mirrors how Start_DR filled the table: sz, ssqs to ssq, mc.
+                        temp.ssq = dgv_data.Rows[i].Cells["col_ssq"].Value.ToString();
+                        temp.sz = dgv_data.Rows[i].Cells["col_sz"].Value.ToString();
+                        temp.mc = dgv_data.Rows[i].Cells["col_mc"].Value.ToString();
                         lst.Add(temp);
                     }
                 }
@@ -82,7 +80,7 @@ namespace Data_Port.Forms
             }
         }
 
-        public List<FileRecord> Lst_F
+        public List<ysb> Lst_F
         {
             get { return lst; }
         }

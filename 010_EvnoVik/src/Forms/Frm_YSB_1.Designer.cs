@@ -1,4 +1,4 @@
-namespace Data_Port.Forms
+namespace EvnoVik.Forms
 {
     partial class Frm_YSB_1
     {
