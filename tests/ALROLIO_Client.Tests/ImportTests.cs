@@ -83,5 +83,17 @@ namespace ALROLIO_Client.Tests
             }
             Assert.Equal(0, files);
         }
+    
+        [Fact]
+        public void The_report_page_of_an_imported_vat_return_lists_its_lines_with_the_figures()
+        {
+            ImportDeclarations();
+            Type mclass = typeof(EvnoVik.Forms.Frm_SBSJ_1).Assembly.GetType("EvnoVik.MClass3");
+            object report = Activator.CreateInstance(mclass);
+            string html = (string)mclass.GetMethod("CreatHtml_zzs").Invoke(report, new object[] { Nsrsbm, "202608", "202608" });
+            Assert.Contains("所属期间 202608--202608", html);
+            Assert.Contains("<td class='td_2'>1</td><td class='td_3'>1150000</td>", html);
+            Assert.Contains("<td class='td_2'>34</td><td class='td_3'>5750</td>", html);
+        }
     }
 }
