@@ -9,6 +9,7 @@ using FormControl.BL;
 using FormControl.BL.CSSZ;
 using FormControl.BL.CYRORIA;
 using ZedGraph;
+using Label = System.Windows.Forms.Label;
 
 namespace FormControl
 {
@@ -26,8 +27,8 @@ namespace FormControl
         /// </summary>
         private string JCRQ;
         private BL_ZBCX obj_BL_ZBCX = new BL_ZBCX();
-        private BL_YJJG obj_BL_YJJG = new BL_YJJG();
-        private BL_FAXX obj_BL_FAXX = new BL_FAXX();
+        private Bussiness.BL_YJJG obj_BL_YJJG = new Bussiness.BL_YJJG();
+        private Bussiness.BL_FAXX obj_BL_FAXX = new Bussiness.BL_FAXX();
         private BL_ZBXX obj_BL_ZBXX = new BL_ZBXX();
         private BL_main obj_BL_MAIN = new BL_main();
         private BL_common obj_BL_COMM = new BL_common();

@@ -13,7 +13,7 @@ namespace FormControl.BL
         /// </summary>
         FormControl.BL.CYRORIA.BL_ZBCX obj_BL_ZBCX = new FormControl.BL.CYRORIA.BL_ZBCX();
 
-        BL_FAXX obj_BL_FAXX = new BL_FAXX();
+        Bussiness.BL_FAXX obj_BL_FAXX = new Bussiness.BL_FAXX();
 
         FormControl.BL.CSSZ.BL_ZBXX obj_BL_ZBXX = new FormControl.BL.CSSZ.BL_ZBXX();
 

@@ -103,7 +103,7 @@ namespace SQLDAL.SJDR
         /// </summary>
         public System.Data.DataTable Get_ZSS_HC_FB02(string str_where)
         {
-            string sql = "select mc,HC_XH,FS,JE,SE from T_ALROLIO_SB_ZZS_FB2 a , t_temp_dm_csbb_hc b  where  b.hc = a.hc_xh and b.szdm ='01_zzs_fb2' and hc_xh not like '%-%' " + str_where + "order by cast(hc_xh as integer)";
+            string sql = "select mc,b.hc as HC_XH,FS,JE,SE from T_ALROLIO_SB_ZZS_FB2 a , t_temp_dm_csbb_hc b  where  b.hc = a.hc_xh and b.szdm ='01_zzs_fb2' and hc_xh not like '%-%' " + str_where + "order by cast(hc_xh as integer)";
 
             DataTable dt = new DataTable();
             dt = SqlHelper.Query(sql).Tables[0];

@@ -271,7 +271,7 @@ namespace SQLDAL.SJDR
         /// <returns></returns>
         public DataTable Get_CWBB_HC_ZCFZB(string bb_bh, string nsrsbm, string ssqs, string bblx)
         {
-            string strSql = "  select  D.mc,D.hc_k,D.qms,D.mc,bb_dm,bb_bh,nsrsbm,ssqs,ssqz,b.qms as new_ncs from";
+            string strSql = "  select  D.mc,D.hc_k,D.qms,D.mc,bb_dm,bb_bh,nsrsbm,ssqs,ssqz,coalesce(b.qms,D.NCS) as new_ncs from";
             strSql += " ( SELECT   z.HC AS hc_z, k.hc AS hc_k, k.xh1, k.mc, z.NCS, "
                  + "z.QMS,k.bb_bh, z.SSQS, z.SSQZ, z.NSRSBM, k.bb_dm"
                  + " FROM     T_ALROLIO_ZCFZB_C AS z RIGHT JOIN"

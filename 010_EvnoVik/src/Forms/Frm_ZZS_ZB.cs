@@ -145,7 +145,8 @@ namespace EvnoVik.Forms
                     }
                     Decimal d = Decimal.Parse(val);
                     //赋值转换后的格式
-                    dgv_sb[e.ColumnIndex, e.RowIndex].Value = d;
+                    if (!d.Equals(dgv_sb[e.ColumnIndex, e.RowIndex].Value))
+                        dgv_sb[e.ColumnIndex, e.RowIndex].Value = d;
 
                     //自动改变yellow色行
                     if (e.RowIndex == 11 || e.RowIndex == 12 || e.RowIndex == 13 || e.RowIndex == 14 || e.RowIndex == 15)

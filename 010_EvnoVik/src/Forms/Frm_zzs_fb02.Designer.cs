@@ -173,14 +173,14 @@ namespace EvnoVik.Forms
             this.col_xm.DataPropertyName = "mc";
             this.col_xm.HeaderText = "项目";
             this.col_xm.Name = "col_xm";
-            this.col_xm.Visible = false;
+            this.col_xm.ReadOnly = true;
             // 
             // col_hc
             // 
             this.col_hc.DataPropertyName = "HC_XH";
             this.col_hc.HeaderText = "行次";
             this.col_hc.Name = "col_hc";
-            this.col_hc.Visible = false;
+            this.col_hc.ReadOnly = true;
             // 
             // col_fs
             // 

@@ -145,8 +145,8 @@ namespace EvnoVik.Forms
                     model.SSQS = getTime1.SelectedTime.Substring(0, 6);
                     model.SSQZ = getTime1.SelectedTime.Substring(0, 6);
                     // The line number is read back from col_hc, which BindDate may have replaced
-                    // with a formula label.
-                    model.HC_XH = Data_Disposal.Get_Int(dgv_sb.Rows[i].Cells["col_hc"].Value);
+                    // with a formula label such as "3=1+2"; the part before "=" is the number.
+                    model.HC_XH = Data_Disposal.Get_Int(dgv_sb.Rows[i].Cells["col_hc"].Value.ToString().Split('=')[0]);
                     model.JE = Data_Disposal.Get_Decimal(dgv_sb.Rows[i].Cells["col_je"].Value);
                     model.FS = Data_Disposal.Get_Int(dgv_sb.Rows[i].Cells["col_fs"].Value);
                     model.SE = Data_Disposal.Get_Decimal(dgv_sb.Rows[i].Cells["col_se"].Value);

@@ -205,6 +205,7 @@ namespace EvnoVik.Forms
             this.col_hc.DataPropertyName = "HC_XH";
             this.col_hc.HeaderText = "行次";
             this.col_hc.Name = "col_hc";
+            this.col_hc.ReadOnly = true;
             this.col_hc.Width = 54;
             // 
             // col_gdzcjxse
@@ -216,7 +217,6 @@ namespace EvnoVik.Forms
             this.col_gdzcjxse.DataPropertyName = "DQSBDKGDZCJXSE";
             this.col_gdzcjxse.HeaderText = "当期申报抵扣的固定资产进项税额";
             this.col_gdzcjxse.Name = "col_gdzcjxse";
-            this.col_gdzcjxse.ReadOnly = true;
             this.col_gdzcjxse.Width = 126;
             // 
             // col_gxselj

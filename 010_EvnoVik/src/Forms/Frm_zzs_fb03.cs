@@ -45,6 +45,7 @@ namespace EvnoVik.Forms
             {
                 // Loads the schedule for the logged-in taxpayer and the period selected in
                 // getTime1.
+                this.dgv_sb.AutoGenerateColumns = false;
                 DataTable dt = obj_sbsj.Get_ZZS_FB03(Common.UserInfo.str_nsrsbm, getTime1.SelectedTime);
                 if (dt.Rows.Count > 0)
                 {

@@ -63,7 +63,7 @@ namespace FormControl.BL.CYRORIA
         {
             // Dates stay strings and are not parsed here, so their format must be what the data
             // layer expects.
-            return obj_DB_ZBCX.Get_zbz(ysdm, ksrq, jsrq, falxmc, nsrsbm);
+            return obj_DB_ZBCX.Get_zbz(ysdm, ksrq, jsrq, nsrsbm);
         }
     }
 }
