@@ -1370,6 +1370,7 @@ INSERT INTO T_ALROLIO_GMJJHYDM (GMJJHYDM, GMJJHYMC, ZFBJ) VALUES ('1810', '机�
 INSERT INTO T_ALROLIO_GMJJHYDM (GMJJHYDM, GMJJHYMC, ZFBJ) VALUES ('3311', '金属结构制造', 1);
 INSERT INTO T_ALROLIO_GMJJHYDM (GMJJHYDM, GMJJHYMC, ZFBJ) VALUES ('3911', '计算机整机制造', 1);
 INSERT INTO T_ALROLIO_GMJJHYDM (GMJJHYDM, GMJJHYMC, ZFBJ) VALUES ('4700', '房屋建筑业', 1);
+INSERT INTO T_ALROLIO_GMJJHYDM (GMJJHYDM, GMJJHYMC, ZFBJ) VALUES ('5199', '其他未列明批发业', 1);
 INSERT INTO T_ALROLIO_GMJJHYDM (GMJJHYDM, GMJJHYMC, ZFBJ) VALUES ('5211', '百货零售', 1);
 INSERT INTO T_ALROLIO_GMJJHYDM (GMJJHYDM, GMJJHYMC, ZFBJ) VALUES ('6210', '正餐服务', 1);
 INSERT INTO T_ALROLIO_GMJJHYDM (GMJJHYDM, GMJJHYMC, ZFBJ) VALUES ('6510', '软件开发', 1);
@@ -1812,5 +1813,156 @@ UNION ALL SELECT '26', '1.销售(营业)费用' FROM RDB$DATABASE
 UNION ALL SELECT '27', '2.管理费用' FROM RDB$DATABASE
 UNION ALL SELECT '28', '3.财务费用' FROM RDB$DATABASE
 ) L;
+
+/* ===================================================================
+   11. Rule set (方案, 指标, 账单) and tax risk hints (涉税风险点)
+
+   The one-click check lists the schemes of the selected month with
+   DB_FAXX.GET_FA_ALL (T_ALROLIO_FA + T_ALROLIO_FAZQ/_GXB for the period
+   type + T_ALROLIO_FASZ/_GXB for the tax, only ZFBJ = 1) and runs
+   BL_main.SJJC on each:
+   - HD: the tax named in FASZ.FAZLMC ("增值税", "营业税",
+     "企业所得税(季)", "企业所得税") must have a return whose SSQZ is
+     the checked month (its year for the annual 企业所得税), else the
+     scheme is passed over;
+   - FANRDM is split on '|': "Z<zbid>" is an indicator, "D<zdid>" a bill,
+     "BZMRZ" the standard value, anything else is pasted as it is.  The
+     text must form a condition, for the check runs
+     "select * from T_ALROLIO_FA where (<condition>) and faid = <faid>"
+     and a row found means 异常;
+   - an indicator's JSGSDM is split the same way and evaluated as
+     "select first 1 round(<formula>, 4) from t_alrolio_fa"; the values
+     are kept in T_ALROLIO_ZBXS (ZBDW '%' shows them as a percentage).
+     The amounts are pasted in as text and a whole amount comes without
+     decimals, so a ratio is written "D1|*1.000000|/|D2": without the
+     factor Firebird divides two integers and gives 0;
+   - a bill's ZDSQL is run with @nsrsbm, @ksrq, @jsrq (and @months)
+     replaced by text, so the SQL puts the quotes round them; its first
+     column is the value (kept in T_ALROLIO_ZDXS).  A bill that finds no
+     return gives NULL and the scheme counts as "no data".  Written as
+     nsrsbm=''@nsrsbm'', the industry average (BL_FAXX.Get_zd_value "bd")
+     can swap in the taxpayers of one industry;
+   - FANRDMJGZ (result values, '&' between them, "|Z<zbid>|" for an
+     indicator) and FANRDMDBZ (compared values, "BZMRZ") must not be empty;
+   - the standard value is the scheme's BZMRZ unless the user set one for
+     the period (T_ALROLIO_FA_BZMRZ, left empty here).
+   The periods: 月 = the month, 季 = the month and the two before it,
+   年/年累计 = January to the month, all as 'yyyyMM' like the imported
+   SSQS/SSQZ.  All texts are plain (UserInfo.G_T returns them as they are).
+   =================================================================== */
+
+-- 方案周期: FALX codes and the names GET_FA_ALL and the result counts filter on
+INSERT INTO T_ALROLIO_FAZQ (FALX, FALXMC, PXH) VALUES ('01', '月', 1);
+INSERT INTO T_ALROLIO_FAZQ (FALX, FALXMC, PXH) VALUES ('02', '季', 2);
+INSERT INTO T_ALROLIO_FAZQ (FALX, FALXMC, PXH) VALUES ('03', '年', 3);
+INSERT INTO T_ALROLIO_FAZQ (FALX, FALXMC, PXH) VALUES ('04', '年累计', 4);
+
+-- 方案种类: the names BL_main.HD looks for
+INSERT INTO T_ALROLIO_FASZ (FAZLDM, FAZLMC, PXH) VALUES ('01', '增值税', 1);
+INSERT INTO T_ALROLIO_FASZ (FAZLDM, FAZLMC, PXH) VALUES ('02', '营业税', 2);
+INSERT INTO T_ALROLIO_FASZ (FAZLDM, FAZLMC, PXH) VALUES ('03', '企业所得税(季)', 3);
+INSERT INTO T_ALROLIO_FASZ (FAZLDM, FAZLMC, PXH) VALUES ('04', '企业所得税', 4);
+
+-- 账单 (bills): one amount of the returns for the taxpayer and the period.
+-- ZDID is the identity column: these rows get 1 to 5 in this order (D1..D5).
+INSERT INTO T_ALROLIO_ZDB (ZDMC, ZDSQL, ZDLX, ZDMS, ZFBJ) VALUES ('增值税应纳税额合计',
+  'select sum(coalesce(ybhwjlwbys_je, 0) + coalesce(jzjthwjlwbys_je, 0)) from t_alrolio_zzs_zb_c where nsrsbm=''@nsrsbm'' and ssqs >= ''@ksrq'' and ssqz <= ''@jsrq'' and hc_xh = 24',
+  0, '增值税纳税申报表(一般纳税人)主表第24栏应纳税额合计，一般项目与即征即退项目本月数之和', 1);
+INSERT INTO T_ALROLIO_ZDB (ZDMC, ZDSQL, ZDLX, ZDMS, ZFBJ) VALUES ('增值税销售额',
+  'select sum(coalesce(ybhwjlwbys_je, 0) + coalesce(jzjthwjlwbys_je, 0)) from t_alrolio_zzs_zb_c where nsrsbm=''@nsrsbm'' and ssqs >= ''@ksrq'' and ssqz <= ''@jsrq'' and hc_xh in (1, 5, 7, 8)',
+  0, '增值税纳税申报表(一般纳税人)主表第1、5、7、8栏销售额之和，一般项目与即征即退项目本月数之和', 1);
+INSERT INTO T_ALROLIO_ZDB (ZDMC, ZDSQL, ZDLX, ZDMS, ZFBJ) VALUES ('企业所得税营业收入',
+  'select sum(yysr_je) from t_alrolio_sb_qysds_a where nsrsbm=''@nsrsbm'' and ssqs >= ''@ksrq'' and ssqz <= ''@jsrq'' and lb = 1',
+  0, '企业所得税月(季)度预缴纳税申报表(A类)营业收入本期金额', 1);
+INSERT INTO T_ALROLIO_ZDB (ZDMC, ZDSQL, ZDLX, ZDMS, ZFBJ) VALUES ('企业所得税实际应纳所得税额',
+  'select sum(coalesce(ynsdse_je, 0) - coalesce(jmsdse_je, 0)) from t_alrolio_sb_qysds_a where nsrsbm=''@nsrsbm'' and ssqs >= ''@ksrq'' and ssqz <= ''@jsrq'' and lb = 1',
+  0, '企业所得税月(季)度预缴纳税申报表(A类)应纳所得税额减减免所得税额，本期金额', 1);
+INSERT INTO T_ALROLIO_ZDB (ZDMC, ZDSQL, ZDLX, ZDMS, ZFBJ) VALUES ('企业所得税利润总额',
+  'select sum(lrze_je) from t_alrolio_sb_qysds_a where nsrsbm=''@nsrsbm'' and ssqs >= ''@ksrq'' and ssqz <= ''@jsrq'' and lb = 1',
+  0, '企业所得税月(季)度预缴纳税申报表(A类)利润总额本期金额', 1);
+
+-- 指标 (indicators): JSGS is the formula as shown, JSGSDM the one evaluated.
+-- ZBID is the identity column: these rows get 1 to 3 in this order (Z1..Z3).
+INSERT INTO T_ALROLIO_ZB (ZBMC, JSGS, JSGSDM, ZBYS, ZBMS, ZFBJ, ZBDW) VALUES ('增值税税负率',
+  '增值税应纳税额合计 ÷ 增值税销售额', 'D1|*1.000000|/|D2', '增值税应纳税额合计、增值税销售额',
+  '本期应纳增值税额占本期全部销售额的比例', 1, '%');
+INSERT INTO T_ALROLIO_ZB (ZBMC, JSGS, JSGSDM, ZBYS, ZBMS, ZFBJ, ZBDW) VALUES ('企业所得税税负率',
+  '企业所得税实际应纳所得税额 ÷ 企业所得税营业收入', 'D4|*1.000000|/|D3', '企业所得税实际应纳所得税额、企业所得税营业收入',
+  '本期实际应纳企业所得税额占本期营业收入的比例', 1, '%');
+INSERT INTO T_ALROLIO_ZB (ZBMC, JSGS, JSGSDM, ZBYS, ZBMS, ZFBJ, ZBDW) VALUES ('营业利润率',
+  '企业所得税利润总额 ÷ 企业所得税营业收入', 'D5|*1.000000|/|D3', '企业所得税利润总额、企业所得税营业收入',
+  '本期利润总额占本期营业收入的比例', 1, '%');
+
+-- 方案 (schemes); BZMRZ is the standard value (标准默认值) with the range
+-- the user may set it in (FAZ_MRXX .. FAZ_MRSX); ZFBJ 1 = in use
+INSERT INTO T_ALROLIO_FA (FAID, FAMC, FALX, FAMS, BZMRZ, FAZ_MRSX, FAZ_MRXX, FANR, FANRDM, FASX, SFBZZ, ZFBJ, FANRDMJGZ, FANRDMDBZ)
+VALUES (1, '增值税税负率偏低', '01',
+  '本月增值税税负率低于标准默认值，可能存在销售收入未及时申报、进项税额多抵扣或该转出未转出等情况，请核实。',
+  0.01, 0.05, 0.001, '增值税税负率 < 标准默认值', 'Z1|<|BZMRZ', 1, 1, 1, '|Z1|', 'BZMRZ');
+INSERT INTO T_ALROLIO_FA (FAID, FAMC, FALX, FAMS, BZMRZ, FAZ_MRSX, FAZ_MRXX, FANR, FANRDM, FASX, SFBZZ, ZFBJ, FANRDMJGZ, FANRDMDBZ)
+VALUES (2, '企业所得税税负率偏低', '02',
+  '本季度企业所得税税负率低于标准默认值，可能存在少计收入、多列成本费用等情况，请核实。',
+  0.015, 0.05, 0.001, '企业所得税税负率 < 标准默认值', 'Z2|<|BZMRZ', 2, 1, 1, '|Z2|', 'BZMRZ');
+INSERT INTO T_ALROLIO_FA (FAID, FAMC, FALX, FAMS, BZMRZ, FAZ_MRSX, FAZ_MRXX, FANR, FANRDM, FASX, SFBZZ, ZFBJ, FANRDMJGZ, FANRDMDBZ)
+VALUES (3, '营业利润率偏低', '02',
+  '本季度利润总额占营业收入的比例低于标准默认值，可能存在成本费用列支不实或收入未足额申报等情况，请核实。',
+  0.03, 0.3, 0, '营业利润率 < 标准默认值', 'Z3|<|BZMRZ', 3, 1, 1, '|Z3|', 'BZMRZ');
+
+-- 方案 - 周期
+INSERT INTO T_ALROLIO_FAZQ_GXB (FAID, FALX) VALUES (1, '01');
+INSERT INTO T_ALROLIO_FAZQ_GXB (FAID, FALX) VALUES (2, '02');
+INSERT INTO T_ALROLIO_FAZQ_GXB (FAID, FALX) VALUES (3, '02');
+
+-- 方案 - 种类
+INSERT INTO T_ALROLIO_FASZ_GXB (FAID, FAZLDM) VALUES (1, '01');
+INSERT INTO T_ALROLIO_FASZ_GXB (FAID, FAZLDM) VALUES (2, '03');
+INSERT INTO T_ALROLIO_FASZ_GXB (FAID, FAZLDM) VALUES (3, '03');
+
+-- 方案 - 检查类型: 1 申报类, 2 财务类, 3 税负类 (the home page counts)
+INSERT INTO T_ALROLIO_FAJCLX_GXB (FAID, FAJCLX) VALUES (1, 3);
+INSERT INTO T_ALROLIO_FAJCLX_GXB (FAID, FAJCLX) VALUES (2, 3);
+INSERT INTO T_ALROLIO_FAJCLX_GXB (FAID, FAJCLX) VALUES (3, 2);
+
+-- 方案 - 指标
+INSERT INTO T_ALROLIO_FA_ZB (FAID, ZBID) VALUES (1, 1);
+INSERT INTO T_ALROLIO_FA_ZB (FAID, ZBID) VALUES (2, 2);
+INSERT INTO T_ALROLIO_FA_ZB (FAID, ZBID) VALUES (3, 3);
+
+-- 申报表 - 税种 (SBB_DM are the report keys of T_ALROLIO_XTCD) and 方案 - 申报表
+INSERT INTO T_ALROLIO_FA_SZLX (SZLX_DM, SZLX_MC, SBB_DM) VALUES ('01', '增值税', 'zzs');
+INSERT INTO T_ALROLIO_FA_SZLX (SZLX_DM, SZLX_MC, SBB_DM) VALUES ('04', '企业所得税', 'qysdsa');
+INSERT INTO T_ALROLIO_FA_SBB (SBB_DM, FAID) VALUES ('zzs', 1);
+INSERT INTO T_ALROLIO_FA_SBB (SBB_DM, FAID) VALUES ('qysdsa', 2);
+INSERT INTO T_ALROLIO_FA_SBB (SBB_DM, FAID) VALUES ('qysdsa', 3);
+
+-- 涉税风险点 (risk hints listed by tax and business stage)
+INSERT INTO T_ALROLIO_SSFX (XH, SZ, YWHJ, SYHY, SSFXD, KJKM, ZCYJ) VALUES (1, '增值税', '销售环节', '各行业',
+  '将自产、委托加工的货物用于集体福利、个人消费或无偿赠送他人，未视同销售计算销项税额。',
+  '应交税费—应交增值税(销项税额)、库存商品、应付职工薪酬、营业外支出',
+  '《中华人民共和国增值税暂行条例实施细则》第四条');
+INSERT INTO T_ALROLIO_SSFX (XH, SZ, YWHJ, SYHY, SSFXD, KJKM, ZCYJ) VALUES (2, '增值税', '销售环节', '商业',
+  '已收讫销售款项或取得索取销售款项凭据，长期挂往来科目，未按纳税义务发生时间申报销售额，造成税负率明显偏低。',
+  '预收账款、其他应付款、主营业务收入',
+  '《中华人民共和国增值税暂行条例》第十九条');
+INSERT INTO T_ALROLIO_SSFX (XH, SZ, YWHJ, SYHY, SSFXD, KJKM, ZCYJ) VALUES (3, '增值税', '进项抵扣', '各行业',
+  '购进货物用于集体福利、个人消费或发生非正常损失，已抵扣的进项税额未作转出。',
+  '应交税费—应交增值税(进项税额转出)、原材料、库存商品',
+  '《中华人民共和国增值税暂行条例》第十条');
+INSERT INTO T_ALROLIO_SSFX (XH, SZ, YWHJ, SYHY, SSFXD, KJKM, ZCYJ) VALUES (4, '企业所得税', '预缴申报', '各行业',
+  '预缴申报的营业收入小于同期增值税申报的销售额，可能少计应税收入。',
+  '主营业务收入、其他业务收入',
+  '《中华人民共和国企业所得税法》第六条');
+INSERT INTO T_ALROLIO_SSFX (XH, SZ, YWHJ, SYHY, SSFXD, KJKM, ZCYJ) VALUES (5, '企业所得税', '汇算清缴', '各行业',
+  '业务招待费只能按发生额的60%扣除且最高不超过当年销售(营业)收入的5‰，超过部分未作纳税调增。',
+  '管理费用—业务招待费、销售费用',
+  '《中华人民共和国企业所得税法实施条例》第四十三条');
+INSERT INTO T_ALROLIO_SSFX (XH, SZ, YWHJ, SYHY, SSFXD, KJKM, ZCYJ) VALUES (6, '企业所得税', '汇算清缴', '各行业',
+  '以不合规发票或其他不合规凭证列支成本费用并在税前扣除。',
+  '主营业务成本、管理费用、销售费用',
+  '《企业所得税税前扣除凭证管理办法》(国家税务总局公告2018年第28号)');
+INSERT INTO T_ALROLIO_SSFX (XH, SZ, YWHJ, SYHY, SSFXD, KJKM, ZCYJ) VALUES (7, '个人所得税', '代扣代缴', '各行业',
+  '以发放实物、报销费用等形式向职工支付工资薪金，未并入工资薪金所得代扣代缴个人所得税。',
+  '应付职工薪酬、管理费用、应交税费—应交个人所得税',
+  '《中华人民共和国个人所得税法》第九条');
 
 COMMIT;

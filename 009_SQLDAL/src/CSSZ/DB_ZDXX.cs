@@ -65,7 +65,7 @@ namespace SQLDAL.CSSZ
 							ysdm,
 							Common.UserInfo.G_T(dt_zd.Rows[0]["zdmc"].ToString()),
 							dt.Rows[0][0].ToString(),
-							System.DateTime.Now.ToString());
+							System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
 						SqlHelper.ExecuteSql(sql_add);
 					}
 				}

@@ -208,7 +208,7 @@ ORDER BY ZXSJ DESC))) AS e";
         /// <returns></returns>
         public int addZJJG(int faid, string famc, string xsjg, string ssrq_s, string ssrq_z, string falxmc, string falx,string NSRSBM)
         {
-            string sql = "insert into T_ALROLIO_ZJJG(faid,famc,xsjg,zxsj,ssrq_s,ssrq_z,falxmc,falx,NSRSBM)values(" + faid + ",'" + Esc(famc) + "','" + Esc(xsjg) + "','" + System.DateTime.Now.ToString() + "','" + Esc(ssrq_s) + "','" + Esc(ssrq_z) + "','" + Esc(falxmc) + "','" + Esc(falx) + "','"+Esc(NSRSBM) +"')";
+            string sql = "insert into T_ALROLIO_ZJJG(faid,famc,xsjg,zxsj,ssrq_s,ssrq_z,falxmc,falx,NSRSBM)values(" + faid + ",'" + Esc(famc) + "','" + Esc(xsjg) + "','" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "','" + Esc(ssrq_s) + "','" + Esc(ssrq_z) + "','" + Esc(falxmc) + "','" + Esc(falx) + "','"+Esc(NSRSBM) +"')";
             return SqlHelper.ExecuteSql(sql.ToString());
         }
         /// <summary>

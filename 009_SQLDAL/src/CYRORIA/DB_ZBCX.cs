@@ -71,7 +71,7 @@ namespace SQLDAL.CYRORIA
         public int addZB(int zbid, string zbmc, double zbz, string ksrq, string jsrq, int zb_type, String falxmc, String nsrsbm)
         {
             string sqlInsert = "insert into T_ALROLIO_ZBXS(zbid,zbmc,zbz,zxsj,ssrq_s,ssrq_z,zb_type,falxmc,nsrsbm)"
-                + "values(" + zbid + ",@ZBMC," + zbz + ",'" + DateTime.Now.ToString() + "','" + SqlText(ksrq) + "','" + SqlText(jsrq) + "'," + zb_type + ",@FALXMC,@NSRSBM)";
+                + "values(" + zbid + ",@ZBMC," + zbz + ",'" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "','" + SqlText(ksrq) + "','" + SqlText(jsrq) + "'," + zb_type + ",@FALXMC,@NSRSBM)";
             FbParameter[] parameters = {
                                         new FbParameter("@ZBMC", zbmc),
                                         new FbParameter("@FALXMC", falxmc),
@@ -154,7 +154,7 @@ namespace SQLDAL.CYRORIA
             {
                 string id = tb_zb.Rows[i]["id"].ToString();
                 strSqlList.Add("insert into T_ALROLIO_ZBXS(zbid,zbz,zxsj,ssrq_s,ssrq_z,nsrsbm)values("
-                    + id.Substring(1) + "," + tb_zb.Rows[i]["value"].ToString() + ",'" + DateTime.Now.ToString() + "','" + SqlText(tb_zb.Rows[i]["ssqs"].ToString()) + "','"
+                    + id.Substring(1) + "," + tb_zb.Rows[i]["value"].ToString() + ",'" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "','" + SqlText(tb_zb.Rows[i]["ssqs"].ToString()) + "','"
                     + SqlText(tb_zb.Rows[i]["ssqz"].ToString()) + "','" + SqlText(tb_zb.Rows[i]["nsrsbm"].ToString()) + "')");
             }
             if (SqlHelper.ExecuteSqlTran(strSqlList))
@@ -177,7 +177,7 @@ namespace SQLDAL.CYRORIA
             {
                 string id = tb_zb.Rows[i]["id"].ToString();
                 strSqlList.Add("insert into T_ALROLIO_ZDXS(zdid,jcz,jcsj,ssqs,ssqz,nsrsbm)values("
-                    + id.Substring(1) + "," + tb_zb.Rows[i]["value"].ToString() + ",'" + DateTime.Now.ToString() + "','" + SqlText(tb_zb.Rows[i]["ssqs"].ToString()) + "','"
+                    + id.Substring(1) + "," + tb_zb.Rows[i]["value"].ToString() + ",'" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "','" + SqlText(tb_zb.Rows[i]["ssqs"].ToString()) + "','"
                     + SqlText(tb_zb.Rows[i]["ssqz"].ToString()) + "','" + SqlText(tb_zb.Rows[i]["nsrsbm"].ToString()) + "')");
             }
             if (SqlHelper.ExecuteSqlTran(strSqlList))
