@@ -1411,7 +1411,7 @@ namespace FormControl
                 }
                 EvnoVik.BL.Start_DR sdr = new EvnoVik.BL.Start_DR();
                 int intRes = 0;
-                sdr.start(t1, t1, Common.UserInfo.eTaxPath, "0", 0, out intRes, null, null, Common.UserInfo.str_nsrsbm);
+                sdr.start(t1, t1, Common.UserInfo.eTaxPath, "0", 0, out intRes, null, this.FindForm(), Common.UserInfo.str_nsrsbm);
 
                 //添加日志
                 Common.LogAdminister.LogWrite(Common.LogAdminister.LogType.OperBefore, intRes.ToString());

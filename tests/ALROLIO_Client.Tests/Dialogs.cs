@@ -18,12 +18,19 @@ namespace ALROLIO_Client.Tests
         {
             timer.Tick += (s, e) =>
             {
-                foreach (Form f in new List<Form>(EnumerateForms()))
+                try
                 {
-                    if (f.Visible && f.Modal && answer(f))
+                    foreach (Form f in new List<Form>(EnumerateForms()))
                     {
-                        Seen.Add(f.GetType().Name + ":" + Text(f));
+                        if (f.Visible && f.Modal && answer(f))
+                        {
+                            Seen.Add(f.GetType().Name + ":" + Text(f));
+                        }
                     }
+                }
+                catch (InvalidOperationException)
+                {
+                    // another thread opened or closed a window meanwhile: look again next tick
                 }
             };
             timer.Start();
@@ -42,7 +49,7 @@ namespace ALROLIO_Client.Tests
         }
 
         /// <summary>Clicks a named button of a form (private designer field).</summary>
-        public static void Click(Form f, string field)
+        public static void Click(Control f, string field)
         {
             ((Button)f.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).PerformClick();
         }

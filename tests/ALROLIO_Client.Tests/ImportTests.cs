@@ -41,7 +41,7 @@ namespace ALROLIO_Client.Tests
         }
 
         /// <summary>Imports the sample declarations of 2026-07..09 (done once for the tests that need them).</summary>
-        public static void ImportDeclarations()
+        internal static void ImportDeclarations()
         {
             if (Count("select count(*) from T_ALROLIO_ZZS_ZB_C where nsrsbm='" + Nsrsbm + "'") > 0) return;
             int files;

@@ -1,0 +1,130 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using FormControl;
+using SQLDAL;
+using Xunit;
+
+namespace ALROLIO_Client.Tests
+{
+    /// <summary>The home page (CtlMainCX) hosted as in the main window: on a tab page of a TabControl.</summary>
+    [Collection("db")]
+    public class HomePageTests
+    {
+        public HomePageTests(DatabaseFixture db)
+        {
+            ImportTests.ImportDeclarations();
+            Common.UserInfo.str_nsrsbm = ImportTests.Nsrsbm;
+            Common.UserInfo.JS = "0";
+        }
+
+        private static int Count(string sql)
+        {
+            return Convert.ToInt32(SqlHelper.GetSingle(sql));
+        }
+
+        private static CtlMainCX Host(Form form)
+        {
+            DevComponents.DotNetBar.TabControl tabs = new DevComponents.DotNetBar.TabControl { Dock = DockStyle.Fill };
+            TabControlPanel page = new TabControlPanel { Dock = DockStyle.Fill };
+            TabItem item = new TabItem { Text = "首页", AttachedControl = page };
+            page.TabItem = item;
+            CtlMainCX ctl = new CtlMainCX { Dock = DockStyle.Fill };
+            page.Controls.Add(ctl);
+            tabs.Controls.Add(page);
+            tabs.Tabs.Add(item);
+            form.Controls.Add(tabs);
+            form.Size = new System.Drawing.Size(1000, 700);
+            form.Show();
+            ctl.CtlInit("5199");
+            return ctl;
+        }
+
+        /// <summary>Runs the check of 开始检测 (its worker's body, on this thread) and returns its closing message.</summary>
+        private static string Check(CtlMainCX ctl, string month)
+        {
+            Dialogs.Field<Common.GetTime>(ctl, "getTime1").SelectedTime = month;
+            string msg = null;
+            using (new Dialogs(f =>
+            {
+                if (!(f is Common.Frm_msg)) return false;
+                msg = Dialogs.Text(f);
+                f.Close();
+                return true;
+            }))
+            {
+                typeof(CtlMainCX).GetMethod("JCSttSetUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ctl, null);
+                typeof(CtlMainCX).GetMethod("createThreadJc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ctl, null);
+            }
+            return msg;
+        }
+
+        private static string Text(CtlMainCX ctl, string label)
+        {
+            return Dialogs.Field<Control>(ctl, label).Text;
+        }
+
+        [Fact]
+        public void The_one_click_check_reports_the_low_vat_month_and_replaces_its_results_on_a_rerun()
+        {
+            using (Form form = new Form())
+            {
+                CtlMainCX ctl = Host(form);
+                Assert.Equal("检测完成。", Check(ctl, "202608"));
+                Assert.Equal("发现1个异常项", Text(ctl, "lbyichang"));
+                Assert.Equal("发现1个异常项", Text(ctl, "lbyue"));
+                Assert.Equal("发现1个异常项", Text(ctl, "lblSF"));
+                string sql = "select count(*) from T_ALROLIO_ZJJG where nsrsbm='" + ImportTests.Nsrsbm + "' and ssrq_z='202608'";
+                int rows = Count(sql);
+                Assert.Equal(1, Count(sql + " and xsjg='异常'"));
+
+                Assert.Equal("检测完成。", Check(ctl, "202607"));
+                Assert.Equal("未发现异常项", Text(ctl, "lbyichang"));
+
+                Assert.Equal("检测完成。", Check(ctl, "202608"));
+                Assert.Equal(rows, Count(sql));
+
+                Assert.Equal("该期申报数据未导入，请先导入申报数据再进行检测。", Check(ctl, "202610"));
+                Assert.Equal("检测时间不能大于当前系统时间", Check(ctl, DateTime.Now.AddMonths(1).ToString("yyyyMM")));
+            }
+        }
+
+        [Fact]
+        public void History_chart_and_per_tax_panel_show_what_is_stored()
+        {
+            using (Form form = new Form())
+            {
+                Assert.Equal("检测完成。", Check(Host(form), "202609"));
+            }
+            using (Form form = new Form())
+            {
+                CtlMainCX ctl = Host(form);
+                Assert.Equal("等待检测", Text(ctl, "lbji"));
+
+                // 查询历史 reads the stored results of the month back
+                Dialogs.Field<Common.GetTime>(ctl, "getTime1").SelectedTime = "202609";
+                typeof(CtlMainCX).GetMethod("button1_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ctl, new object[] { null, EventArgs.Empty });
+                Assert.Equal("发现1个异常项", Text(ctl, "lbji"));
+                Assert.Equal("检测完成", Text(ctl, "lbyue"));
+
+                // the 12-month chart: the month's taxes in 万元 at its place on the axis
+                ZedGraph.GraphPane pane = Dialogs.Field<ZedGraph.ZedGraphControl>(ctl, "zdgTB").GraphPane;
+                int x = Array.IndexOf(pane.XAxis.Scale.TextLabels, "2026\n08月");
+                Assert.True(x >= 0);
+                Assert.Equal(0.575, pane.CurveList[0].Points[x].Y, 3);
+
+                // the per-tax panel starts at last month and steps with the arrows
+                PictureBox left = Dialogs.Field<PictureBox>(ctl, "picLeft");
+                DateTime month = DateTime.Now.AddMonths(-1);
+                while (month.ToString("yyyyMM") != "202608")
+                {
+                    typeof(CtlMainCX).GetMethod("picLeft_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ctl, new object[] { left, EventArgs.Empty });
+                    month = month.AddMonths(-1);
+                }
+                Assert.Equal("2026年08月企业分税种信息（单位：元）", Text(ctl, "kryptonGroupBox3"));
+                Assert.Equal(Common.Data_Disposal.Get_Money(5750m), Text(ctl, "lblshouyezengzhishui"));
+            }
+        }
+    }
+}
