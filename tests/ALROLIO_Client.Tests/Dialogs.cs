@@ -51,7 +51,13 @@ namespace ALROLIO_Client.Tests
         /// <summary>Clicks a named button of a form (private designer field).</summary>
         public static void Click(Control f, string field)
         {
-            ((Button)f.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).PerformClick();
+            Field<Button>(f, field).PerformClick();
+        }
+
+        /// <summary>Runs a control's click handler (for buttons the designer keeps in locals).</summary>
+        public static void Handler(object o, string method)
+        {
+            o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { null, EventArgs.Empty });
         }
 
         public static T Field<T>(object o, string field)

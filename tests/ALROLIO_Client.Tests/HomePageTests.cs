@@ -60,7 +60,7 @@ namespace ALROLIO_Client.Tests
             return msg;
         }
 
-        private static string Text(CtlMainCX ctl, string label)
+        private static string Text(Control ctl, string label)
         {
             return Dialogs.Field<Control>(ctl, label).Text;
         }
@@ -124,6 +124,92 @@ namespace ALROLIO_Client.Tests
                 }
                 Assert.Equal("2026年08月企业分税种信息（单位：元）", Text(ctl, "kryptonGroupBox3"));
                 Assert.Equal(Common.Data_Disposal.Get_Money(5750m), Text(ctl, "lblshouyezengzhishui"));
+            }
+        }
+    
+        private static string Answer(Action act)
+        {
+            string msg = null;
+            using (new Dialogs(f =>
+            {
+                if (!(f is Common.Frm_msg)) return false;
+                msg = Dialogs.Text(f);
+                f.Close();
+                return true;
+            }))
+            {
+                act();
+            }
+            return msg;
+        }
+
+        [Fact]
+        public void The_tax_summary_adds_up_a_range_and_refuses_a_start_after_the_end()
+        {
+            using (Form form = new Form())
+            {
+                CtlMainFSZ ctl = new CtlMainFSZ { Dock = DockStyle.Fill };
+                form.Controls.Add(ctl);
+                form.Show();
+                ctl.CtlInit(ImportTests.Nsrsbm, "上海示例贸易有限公司");
+                Dialogs.Field<Common.GetTime>(ctl, "getTime1").SelectedTime = "202607";
+                Dialogs.Field<Common.GetTime>(ctl, "getTime2").SelectedTime = "202609";
+                Assert.Null(Answer(() => Dialogs.Handler(ctl, "btn_cxsz_Click")));
+                Assert.Equal(Common.Data_Disposal.Get_Money(80750m), Text(ctl, "lbl_sz_zzs"));
+
+                Dialogs.Field<Common.GetTime>(ctl, "getTime1").SelectedTime = "202609";
+                Dialogs.Field<Common.GetTime>(ctl, "getTime2").SelectedTime = "202607";
+                Assert.Equal("开始日期不能大于结束日期！", Answer(() => Dialogs.Handler(ctl, "btn_cxsz_Click")));
+            }
+        }
+
+        [Fact]
+        public void Tax_hints_are_listed_by_tax_and_a_row_opens_its_detail()
+        {
+            using (Form form = new Form())
+            {
+                CtlFxtj ctl = new CtlFxtj { Dock = DockStyle.Fill };
+                form.Controls.Add(ctl);
+                form.Show();
+                ctl.CtlInit();
+                DataGridView grid = Dialogs.Field<DataGridView>(ctl, "dgv_swfx");
+                Assert.Equal(Count("select count(*) from T_ALROLIO_SSFX"), grid.Rows.Count);
+                ComboBox tax = Dialogs.Field<ComboBox>(ctl, "cmb_fxsz");
+                tax.SelectedIndex = tax.FindStringExact("增值税");
+                ctl.Bind_SSFX();
+                Assert.Equal(Count("select count(*) from T_ALROLIO_SSFX where sz='增值税'"), grid.Rows.Count);
+
+                string shown = null;
+                using (new Dialogs(f =>
+                {
+                    if (!(f is Frm_Nsfw_FX_1)) return false;
+                    shown = Dialogs.Field<TextBox>(f, "txt_ts").Text;
+                    f.Close();
+                    return true;
+                }))
+                {
+                    typeof(CtlFxtj).GetMethod("dgv_swfx_CellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(ctl, new object[] { grid, new DataGridViewCellEventArgs(7, 0) });
+                }
+                Assert.Equal(grid.Rows[0].Cells["col_fx_ts"].Value.ToString().Trim(), shown);
+                Assert.NotEqual("", shown);
+            }
+        }
+
+        [Fact]
+        public void The_enterprise_picker_puts_the_chosen_enterprise_into_its_list()
+        {
+            EvnoVik.BL.SJDR.BL_HDSJ.path = ImportTests.ETax;
+            new EvnoVik.BL.SJDR.BL_HDSJ().DR_nsrxx("admin", 0);
+            using (Form frm = new FormControl.Network.Frm_QYDR(1))
+            {
+                frm.Show();
+                DataGridView grid = Dialogs.Field<DataGridView>(frm, "dgv_qy");
+                Assert.Equal(Count("select count(*) from T_ALROLIO_NSRXX"), grid.Rows.Count);
+                grid.CurrentCell = grid.Rows[0].Cells["col_nsrmc"];
+                Dialogs.Handler(frm, "btn_ok_Click");
+                Assert.Equal(ImportTests.Nsrsbm, FormControl.Network.Frm_QYDR.List.Keys[0]);
+                Assert.Equal("上海示例贸易有限公司", FormControl.Network.Frm_QYDR.List[ImportTests.Nsrsbm]);
             }
         }
     }
