@@ -199,8 +199,6 @@ namespace ALROLIO_Client.Tests
         [Fact]
         public void The_enterprise_picker_puts_the_chosen_enterprise_into_its_list()
         {
-            EvnoVik.BL.SJDR.BL_HDSJ.path = ImportTests.ETax;
-            new EvnoVik.BL.SJDR.BL_HDSJ().DR_nsrxx("admin", 0);
             using (Form frm = new FormControl.Network.Frm_QYDR(1))
             {
                 frm.Show();
@@ -210,6 +208,30 @@ namespace ALROLIO_Client.Tests
                 Dialogs.Handler(frm, "btn_ok_Click");
                 Assert.Equal(ImportTests.Nsrsbm, FormControl.Network.Frm_QYDR.List.Keys[0]);
                 Assert.Equal("上海示例贸易有限公司", FormControl.Network.Frm_QYDR.List[ImportTests.Nsrsbm]);
+            }
+        }
+    
+        [Fact]
+        public void The_declaration_list_shows_a_period_and_steps_to_the_next_and_previous_ones()
+        {
+            using (Form form = new Form())
+            {
+                CtlSbsj ctl = new CtlSbsj { Dock = DockStyle.Fill };
+                form.Controls.Add(ctl);
+                form.Show();
+                Dialogs.Field<Common.GetTime>(ctl, "getTime1").SelectedTime = "202608";
+                Dialogs.Handler(ctl, "btn_sb_Click");
+                Func<System.Data.DataRow[]> vat = () => ((System.Data.DataTable)Dialogs.Field<DataGridView>(ctl, "dgv_sb").DataSource).Select("type='zzs'");
+                Assert.Equal("202608", vat()[0]["SSQS"].ToString());
+                Assert.Equal("已导入", vat()[0]["zt"].ToString());
+
+                typeof(CtlSbsj).GetMethod("lnk_sb_xy_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ctl, new object[] { null, null });
+                Assert.Equal("202609", Dialogs.Field<Common.GetTime>(ctl, "getTime1").SelectedTime);
+                Assert.Equal("202609", vat()[0]["SSQS"].ToString());
+                typeof(CtlSbsj).GetMethod("lnk_sb_xy_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ctl, new object[] { null, null });
+                Assert.Empty(vat());
+                typeof(CtlSbsj).GetMethod("lnk_sb_sy_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ctl, new object[] { null, null });
+                Assert.Equal("202609", vat()[0]["SSQS"].ToString());
             }
         }
     }

@@ -40,10 +40,12 @@ namespace ALROLIO_Client.Tests
             Assert.Equal(4, Count("select count(*) from T_ALROLIO_DJ_SZPM where nsrsbm='" + Nsrsbm + "'"));
         }
 
-        /// <summary>Imports the sample declarations of 2026-07..09 (done once for the tests that need them).</summary>
+        /// <summary>Imports the sample enterprise and its declarations of 2026-07..09 (once, for the tests that need them).</summary>
         internal static void ImportDeclarations()
         {
             if (Count("select count(*) from T_ALROLIO_ZZS_ZB_C where nsrsbm='" + Nsrsbm + "'") > 0) return;
+            BL_HDSJ.path = ETax;
+            new BL_HDSJ().DR_nsrxx("admin", 0);
             int files;
             using (Form host = new Form())
             {
