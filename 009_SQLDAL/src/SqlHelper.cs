@@ -57,7 +57,7 @@ namespace SQLDAL
             //使用默认连接方式localconnect 
             strbuilder.DataSource = "localconnect";
             strbuilder.ServerType = FbServerType.Embedded; //嵌入
-            strbuilder.Database = System.IO.Path.Combine(path, "ALROLIO_DB.FDB");  //本地文件地址
+            strbuilder.Database = System.IO.Path.Combine(path ?? "", "ALROLIO_DB.FDB");  //本地文件地址
             strbuilder.UserID = "sysdba";                     //用户名
             strbuilder.Password = "masterkey";                  //密码
             strbuilder.Dialect = 3;
@@ -77,7 +77,7 @@ namespace SQLDAL
             try
             {
                 // This runs before the empty check, so an empty or null path first builds a string
-                // from "\ALROLIO_DB.FDB" and is then overwritten below.
+                // from "ALROLIO_DB.FDB" alone and is then overwritten below.
                 connectString = ConnectString(path);
                 if (string.IsNullOrEmpty(path))
                 {
