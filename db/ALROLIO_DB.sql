@@ -1965,4 +1965,7 @@ INSERT INTO T_ALROLIO_SSFX (XH, SZ, YWHJ, SYHY, SSFXD, KJKM, ZCYJ) VALUES (7, '�
   '应付职工薪酬、管理费用、应交税费—应交个人所得税',
   '《中华人民共和国个人所得税法》第九条');
 
+-- 版本信息 (系统设置)
+INSERT INTO T_ALROLIO_XMBB (BBH, SJSJ, MS, SJKLJ, CXLJ, SFQY) VALUES (1, '2026-01-01 00:00:00', '1.0.0.0 初始版本', 'ALROLIO_DB.FDB', 'ALROLIO_Client.exe', 1);
+
 COMMIT;

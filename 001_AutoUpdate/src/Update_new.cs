@@ -25,12 +25,16 @@ namespace AutoUpdate
                 // ProcessName carries no extension, so ".exe" is appended before comparing, and
                 // lowercasing makes the match case-insensitive. If both clients are running, the
                 // one found last decides which is restarted.
-                if ((t.ProcessName.ToLower() + ".exe") == "alrolio_client.exe")
+                // A process that ended since GetProcesses has no name any more.
+                string name;
+                try { name = t.ProcessName.ToLower() + ".exe"; }
+                catch (InvalidOperationException) { continue; }
+                if (name == "alrolio_client.exe")
                 {
-                    alrolio_process = "alrolio_client.exe";
+                    alrolio_process = "ALROLIO_Client.exe";
                     t.Kill();
                 }
-                if ((t.ProcessName.ToLower() + ".exe") == "alrolio_forms_network.exe")
+                if (name == "alrolio_forms_network.exe")
                 {
                     alrolio_process = "alrolio_forms_network.exe";
                     t.Kill();

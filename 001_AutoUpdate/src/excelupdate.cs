@@ -6,6 +6,7 @@ using System.IO;
 using Aspose.Cells;
 using System.Data.SqlClient;
 using FirebirdSql.Data.FirebirdClient;
+using Update_update.Cs;
 
 namespace AutoUpdate
 {

@@ -12,6 +12,7 @@ using EvnoVik.Forms;
 using EvnoVik.BL;
 using Update_update.Cs;
 using System.Xml;
+using AutoUpdate;
 
 namespace ALROLIO_Forms
 {
@@ -58,7 +59,7 @@ namespace ALROLIO_Forms
                         Application.Exit();
                     }
                     TransUpdate tran = new TransUpdate();
-                    BL_SJDR sbxm_bls = new BL_SJDR();
+                    EvnoVik.BL.BL_SJDR sbxm_bls = new EvnoVik.BL.BL_SJDR();
                     DataTable NSRdt = sbxm_bls.Get_NSRXX();
                     // An existing taxpayer row means setup was already done, so the normal login
                     // form is shown. Otherwise first-run setup follows.

@@ -37,7 +37,7 @@ namespace SQLDAL.BBS
         /// <returns></returns>
         public int InsertMain(Model.T_BBS_MAIN main)
         {
-            string sql = string.Format("insert into T_BBS_MAIN(id,title,content,userid,createdate,replycount,clickcount,type,zf,remark,latestreplydate) values({0},'{1}','{2}',{3},'{4}',{5},{6},{7},{8},'{9}','{10}')", main.Id, Esc(main.Title), Esc(main.Content), main.Userid, main.CreateDate, main.ReplyCount, main.ClickCount, main.Type, main.Zf, Esc(main.Remark), main.LatestReplyDate);
+            string sql = string.Format("insert into T_BBS_MAIN(id,title,content,userid,createdate,replycount,clickcount,type,zf,remark,latestreplydate) values({0},'{1}','{2}',{3},'{4}',{5},{6},{7},{8},'{9}','{10}')", main.Id, Esc(main.Title), Esc(main.Content), main.Userid, main.CreateDate.ToString("yyyy-MM-dd HH:mm:ss"), main.ReplyCount, main.ClickCount, main.Type, main.Zf, Esc(main.Remark), main.LatestReplyDate.ToString("yyyy-MM-dd HH:mm:ss"));
             int i = SqlHelper.ExecuteSql(sql);
             return i;
         }

@@ -626,7 +626,6 @@ namespace ALROLIO_Forms.Forms
             // 
             // col_fxname
             // 
-            this.col_fxname.ActiveLinkColor = System.Drawing.Color.Brown;
             this.col_fxname.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
             this.col_fxname.DataPropertyName = "SSFXD";
             dataGridViewCellStyle14.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(224)))), ((int)(((byte)(192)))));
@@ -634,7 +633,6 @@ namespace ALROLIO_Forms.Forms
             this.col_fxname.DefaultCellStyle = dataGridViewCellStyle14;
             this.col_fxname.FillWeight = 600F;
             this.col_fxname.HeaderText = "风险提示";
-            this.col_fxname.LinkColor = System.Drawing.Color.DarkSlateGray;
             this.col_fxname.Name = "col_fxname";
             this.col_fxname.ReadOnly = true;
             this.col_fxname.Resizable = System.Windows.Forms.DataGridViewTriState.True;

@@ -6,6 +6,7 @@ using System.Collections;
 using System.Data;
 using System.Threading;
 using System.Xml;
+using AutoUpdate;
 
 namespace ALROLIO_Forms.Forms
 {
@@ -492,7 +493,7 @@ namespace ALROLIO_Forms.Forms
                 // The delay lets the main window finish loading before the web service is called.
                 System.Threading.Thread.Sleep(5000);
                 com.zalvarex.www.ZalvarexService tg = new ALROLIO_Forms.com.zalvarex.www.ZalvarexService();
-                ALROLIO_Forms.BL.BL_bbs bl_bbs = new BL.BL_bbs();
+                Bussiness.BL_BBS bl_bbs = new Bussiness.BL_BBS();
                 // Rows come newest first, so row 0 holds the highest local bulletin id.
                 DataTable dtMax = bl_bbs.GetMain(" order by id desc");
                 if (dtMax.Rows.Count > 0)
@@ -536,7 +537,7 @@ namespace ALROLIO_Forms.Forms
 
                 System.Threading.Thread.Sleep(3000);
                 com.zalvarex.www.ZalvarexService tg = new ALROLIO_Forms.com.zalvarex.www.ZalvarexService();
-                ALROLIO_Forms.BL.BL_bbs bl_bbs = new BL.BL_bbs();
+                Bussiness.BL_BBS bl_bbs = new Bussiness.BL_BBS();
                    // A positive result is taken as the user id. Zero or less leaves bbs_userid as
                    // it was.
                    int counts = tg.RegistService(Common.UserInfo.str_nsrsbm, Common.UserInfo.str_nsrmc);

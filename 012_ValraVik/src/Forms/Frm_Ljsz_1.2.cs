@@ -9,8 +9,6 @@ using EvnoVik.BL;
 using System.Configuration;
 using EvnoVik.BL.SJDR;
 using DevComponents.DotNetBar.Controls;
-using EvnoVik.BL.GDSJ;
-using EvnoVik.BL.SBSJ;
 
 namespace ValraVik.Forms
 {
@@ -24,7 +22,7 @@ namespace ValraVik.Forms
         /// Supplies Get_SB_DATA, Get_nsrxx, Get_QJ_DATA_ZL and Get_HD_DATA to every query on this
         /// form.
         /// </summary>
-        private BL_SJDR obj_sjdr = new BL_SJDR();
+        private EvnoVik.BL.SJDR.BL_SJDR obj_sjdr = new EvnoVik.BL.SJDR.BL_SJDR();
         BL_MNYW obj_BL_MNYW = new BL_MNYW();
         private string strlist = "";
         /// <summary>

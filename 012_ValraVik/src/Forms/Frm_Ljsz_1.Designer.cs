@@ -2,6 +2,8 @@ namespace ValraVik.Forms
 {
     partial class Frm_Ljsz_1
     {
+        private System.ComponentModel.IContainer components = null;
+
         #region Windows Form Designer generated code
 
         /// <summary>

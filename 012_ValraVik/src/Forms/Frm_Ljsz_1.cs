@@ -2,14 +2,10 @@ using System.Net.Sockets;
 using System.Windows.Forms;
 using SQLDAL;
 using System.Security.Cryptography;
-using Common.Class;
 using Model;
 using Common;
-using Model.A_Sb;
-using Common.BasicDataTableOpr;
 using Microsoft.Win32;
 using EvnoVik;
-using Common.SysSet;
 using FormControl;
 
 namespace ValraVik.Forms

@@ -61,9 +61,9 @@ namespace ValraVik.Forms
             DataTable dt_main = obj_sjdr.Get_SB_DATA_null(nsrsbm, Common.UserInfo.str_nsrmc,this.sb_sy);
             for (int i = 0; i < dt.Rows.Count; i++)
             {
-                // xh is one-based, so xh 1 marks row 0. An xh beyond the rows of dt_main throws.
+                // xh is one-based, so xh 1 marks row 0. An xh beyond the rows of dt_main is skipped.
                 int intxuhao = int.Parse(dt.Rows[i]["xh"].ToString()) - 1;
-                dt_main.Rows[intxuhao]["zt"] = "已导入";
+                if (intxuhao < dt_main.Rows.Count) dt_main.Rows[intxuhao]["zt"] = "已导入";
             }
             // Rows are tested from index 7 down to 1, so removing a higher row cannot shift the
             // indices still to be checked. dt_main must have at least eight rows or these lookups
@@ -371,9 +371,9 @@ namespace ValraVik.Forms
         }
         private void setDataforSB_2(DataTable dt, int intMonNum)
         {
-            // Slots are xh - 1, so xh must be 1 to 9 and a larger value throws. The (int) cast
+            // Slots are xh - 1 for the query's xh 1 to 19; slot 8 (annual) reads xh 16. The (int) cast
             // unboxes, so the xh column must hold Int32 values, whereas BindSB parses the text.
-            bool[] chk = new bool[9];
+            bool[] chk = new bool[19];
 
             //赋值
             for (int i = 0; i < dt.Rows.Count; i++)
@@ -444,7 +444,7 @@ namespace ValraVik.Forms
 
                 // Each tooltip line reads "name\t已导入\n" or "name\t未导入\n".
                 this.strTtp[intMonNum] += "\t";
-                if (chk[i])
+                if (chk[i == 8 ? 15 : i])
                 {
                     // One imported report is enough to mark the whole month 正常.
                     this.blnResult[intMonNum] = true;
@@ -1316,7 +1316,7 @@ namespace ValraVik.Forms
         {
 
             // Types without a case here, such as qysdsb, zzsxgm and zzsbc, open nothing.
-            switch (type)
+            switch (type.Trim())
             {
                     case "qysdsa":
                     EvnoVik.Forms.Frm_SB_QYSDS_A frmnda = new EvnoVik.Forms.Frm_SB_QYSDS_A(ssqs);

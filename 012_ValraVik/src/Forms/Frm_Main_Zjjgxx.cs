@@ -34,8 +34,8 @@ namespace ValraVik.Forms
         private string _nsrmc;
         private SortedList<string, string> _dt;
         private BL_YJJG obj_yjjg = new BL_YJJG();
-        private BL_FAXX obj_faxx = new BL_FAXX();
-        FormControl.BL.BL_FAXX obj_faxxx = new FormControl.BL.BL_FAXX();
+        private Bussiness.BL_FAXX obj_faxx = new Bussiness.BL_FAXX();
+        Bussiness.BL_FAXX obj_faxxx = new Bussiness.BL_FAXX();
         public DevComponents.DotNetBar.TabControl tabControl;
         /// <summary>
         /// tabControl is required for the enable toggle, which reloads its tabs.

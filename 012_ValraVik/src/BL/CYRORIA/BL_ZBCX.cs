@@ -39,7 +39,7 @@ namespace ValraVik.BL.CYRORIA
        /// <returns></returns>
        public DataTable Get_zbz(string ysdm,string ksrq,string jsrq,string falxmc,string nsrsbm)
        {
-           return obj_DB_ZBCX.Get_zbz(ysdm, ksrq, jsrq,falxmc,nsrsbm);
+           return obj_DB_ZBCX.Get_zbz(ysdm, ksrq, jsrq, nsrsbm);
        }
        #endregion
     }

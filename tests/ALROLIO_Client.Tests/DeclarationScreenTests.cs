@@ -1,0 +1,248 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using EvnoVik.Forms;
+using ValraVik.Forms;
+using Xunit;
+
+namespace ALROLIO_Client.Tests
+{
+    /// <summary>The declaration data screen (申报数据, Frm_Ljsz_single) embedded in a panel as Frm_Main_1 opens it.</summary>
+    [Collection("db")]
+    public class DeclarationScreenTests
+    {
+        public DeclarationScreenTests(DatabaseFixture db)
+        {
+            ImportTests.ImportDeclarations();
+            Common.UserInfo.str_nsrsbm = ImportTests.Nsrsbm;
+            Common.UserInfo.str_nsrmc = "上海示例贸易有限公司";
+            Common.UserInfo.userType = 0;
+        }
+
+        private static Frm_Ljsz_single Open(Form main)
+        {
+            main.IsMdiContainer = true;
+            main.Size = new System.Drawing.Size(1100, 750);
+            Panel panel = new Panel { Dock = DockStyle.Fill };
+            main.Controls.Add(panel);
+            main.Show();
+            Frm_Ljsz_single frm = new Frm_Ljsz_single();
+            frm.MdiParent = main;
+            frm.Parent = panel;
+            frm.Dock = DockStyle.Fill;
+            frm.Show();
+            return frm;
+        }
+
+        private static void Run(object o, string method, params object[] args)
+        {
+            o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).Invoke(o, args);
+        }
+
+        private static void SelectTab(Frm_Ljsz_single frm, string item)
+        {
+            DevComponents.DotNetBar.TabControl tabs = Dialogs.Field<DevComponents.DotNetBar.TabControl>(frm, "tabControl1");
+            tabs.SelectedTabIndex = tabs.Tabs.IndexOf(Dialogs.Field<TabItem>(frm, item));
+        }
+
+        /// <summary>Messages the screen shows while act runs (closed as they come).</summary>
+        private static string Messages(Action act)
+        {
+            using (Dialogs d = new Dialogs(f =>
+            {
+                if (!(f is Common.Frm_msg)) return false;
+                f.Close();
+                return true;
+            }))
+            {
+                act();
+                return string.Join("|", d.Seen);
+            }
+        }
+
+        /// <summary>Row of the period list with the given type (the query pads the type).</summary>
+        private static int Row(DataGridView grid, string type)
+        {
+            foreach (DataGridViewRow r in grid.Rows)
+            {
+                if (r.Cells["col_sb_type"].Value.ToString().Trim() == type) return r.Index;
+            }
+            return -1;
+        }
+
+        [Fact]
+        public void The_overview_marks_the_imported_months_and_the_enterprise_tab_lists_the_enterprise()
+        {
+            using (Form main = new Form())
+            {
+                Frm_Ljsz_single frm = null;
+                Assert.Equal("", Messages(() => frm = Open(main)));
+                Dialogs.Field<Common.GetTime>(frm, "getTime1").SelectedTime = "202601";
+                Assert.Equal("", Messages(() => Dialogs.Handler(frm, "buttonX4_Click")));
+                for (int month = 1; month <= 12; month++)
+                {
+                    Assert.Equal(month >= 7 && month <= 9 ? "正常" : "异常", Dialogs.Field<Label>(frm, "lblResult" + month).Text);
+                }
+
+                SelectTab(frm, "tabItem4");
+                DataGridView hd = Dialogs.Field<DataGridView>(frm, "dgv_hd");
+                Assert.Equal(1, hd.Rows.Count);
+                Assert.Equal(ImportTests.Nsrsbm, hd.Rows[0].Cells["col_nsrsbm"].Value.ToString());
+                Assert.Equal("共加载企业数： 1家", Dialogs.Field<Label>(frm, "label8").Text);
+            }
+        }
+
+        [Fact]
+        public void The_period_list_steps_to_the_next_and_previous_period_and_details_open_the_report_viewer()
+        {
+            using (Form main = new Form())
+            {
+                Frm_Ljsz_single frm = Open(main);
+                SelectTab(frm, "tabItem2");
+                DataGridView grid = Dialogs.Field<DataGridView>(frm, "dgv_sb");
+                Dialogs.Field<Common.GetTime>(frm, "getTime2").SelectedTime = "202608";
+                Assert.Equal("", Messages(() => Dialogs.Handler(frm, "btn_sb_Click")));
+                Assert.True(Row(grid, "zzs") >= 0);
+                Assert.Equal("202608", grid.Rows[Row(grid, "zzs")].Cells["col_sb_ssqs"].Value.ToString());
+
+                Run(frm, "lnk_sb_xy_LinkClicked", null, null);
+                Assert.Equal("202609", grid.Rows[Row(grid, "zzs")].Cells["col_sb_ssqs"].Value.ToString());
+                Run(frm, "lnk_sb_xy_LinkClicked", null, null);
+                Assert.Equal(-1, Row(grid, "zzs"));
+                Run(frm, "lnk_sb_sy_LinkClicked", null, null);
+                Run(frm, "lnk_sb_sy_LinkClicked", null, null);
+                Assert.Equal("202608", Dialogs.Field<Common.GetTime>(frm, "getTime2").SelectedTime);
+
+                // 详细 (column 9) opens the report viewer on the row's report and period
+                string shown = null;
+                using (new Dialogs(f =>
+                {
+                    if (!(f is Frm_SBSJ_1)) return false;
+                    shown = Dialogs.Field<string>(f, "_type") + " " + Dialogs.Field<Common.GetTime>(f, "getTime1").SelectedTime;
+                    f.Close();
+                    return true;
+                }))
+                {
+                    Run(frm, "dgv_sb_CellContentClick", grid, new DataGridViewCellEventArgs(9, Row(grid, "zzs")));
+                }
+                Assert.Equal("zzs 202608", shown);
+            }
+        }
+
+        [Fact]
+        public void In_the_manual_entry_edition_the_edit_link_opens_the_entry_form_of_the_row()
+        {
+            string edition = Path.Combine(Common.UserInfo.applicationPath, "CUpdateList.xml");
+            File.WriteAllText(edition, "<?xml version=\"1.0\" encoding=\"utf-8\"?><AutoUpdater />");
+            try
+            {
+                using (Form main = new Form())
+                {
+                    Frm_Ljsz_single frm = Open(main);
+                    DataGridView grid = Dialogs.Field<DataGridView>(frm, "dgv_sb");
+                    Assert.True(grid.Columns["col_daoru"].Visible);
+                    Assert.False(grid.Columns["Column1"].Visible);
+                    Assert.False(Dialogs.Field<Control>(frm, "kryptonButton1").Visible);
+
+                    Dialogs.Field<Common.GetTime>(frm, "getTime2").SelectedTime = "202608";
+                    Dialogs.Handler(frm, "btn_sb_Click");
+                    Assert.Equal("", Messages(() => Run(frm, "dgv_sb_CellContentClick", grid, new DataGridViewCellEventArgs(8, Row(grid, "zzs")))));
+                    Form entry = null;
+                    foreach (Form f in Application.OpenForms)
+                    {
+                        if (f is Frm_ZZS_ZB) entry = f;
+                    }
+                    Assert.NotNull(entry);
+                    entry.Close();
+                }
+            }
+            finally
+            {
+                File.Delete(edition);
+            }
+        }
+
+        /// <summary>
+        /// 数据导入: the dialog of the edition (userType 0 the local one, else the network one) imports
+        /// the period again after the question about periods already imported.
+        /// </summary>
+        private static string Import(Frm_Ljsz_single frm, Func<Form, bool> fill)
+        {
+            string result = null;
+            System.Collections.Generic.HashSet<Form> answered = new System.Collections.Generic.HashSet<Form>();
+            using (new Dialogs(f =>
+            {
+                // a window is answered once, also while a window it opened is up
+                if (!answered.Add(f)) return false;
+                if (f is Frm_YSB_1)
+                {
+                    Dialogs.Field<CheckBox>(f, "chk_all").Checked = true;
+                    Dialogs.Click(f, "btn_OK");
+                    return true;
+                }
+                if (f is Common.Frm_msg)
+                {
+                    result = Dialogs.Text(f);
+                    f.Close();
+                    return true;
+                }
+                if (fill(f)) return true;
+                answered.Remove(f);
+                return false;
+            }))
+            {
+                Dialogs.Handler(frm, "kryptonButton1_Click_1");
+            }
+            return result;
+        }
+
+        /// <summary>Runs a step that opens windows of its own once the timer's answer has returned.</summary>
+        private static bool Later(Form f, Action step)
+        {
+            f.BeginInvoke((MethodInvoker)(() => step()));
+            return true;
+        }
+
+        [Fact]
+        public void Data_import_imports_a_period_through_the_local_and_the_network_dialog()
+        {
+            Common.UserInfo.eTaxPath = ImportTests.ETax;
+            using (Form main = new Form())
+            {
+                Frm_Ljsz_single frm = Open(main);
+                Assert.Equal("导入成功，共导入1个文件。", Import(frm, f =>
+                {
+                    if (!(f is EvnoVik.Forms.Frm_SBDR_1)) return false;
+                    Dialogs.Field<Common.GetTime>(f, "getTime_ks").SelectedTime = "202608";
+                    Dialogs.Field<Common.GetTime>(f, "getTime_js").SelectedTime = "202608";
+                    return Later(f, () => Dialogs.Click(f, "btn_dr"));
+                }));
+
+                // the network edition: the enterprises are chosen with the picker
+                Common.UserInfo.userType = 1;
+                string chosen = null;
+                Assert.Equal("导入成功，共导入2个文件。\n上海示例贸易有限公司：导入2个文件。", Import(frm, f =>
+                {
+                    if (f is FormControl.Network.Frm_QYDR)
+                    {
+                        Run(f, "dgv_qy_CellClick", null, new DataGridViewCellEventArgs(0, 0));
+                        Dialogs.Handler(f, "btn_ok_Click");
+                        return true;
+                    }
+                    if (!(f is EvnoVik.Forms.Network.Frm_SBDR_1)) return false;
+                    Dialogs.Field<Common.GetTime>(f, "getTime_ks").SelectedTime = "202609";
+                    Dialogs.Field<Common.GetTime>(f, "getTime_js").SelectedTime = "202609";
+                    return Later(f, () =>
+                    {
+                        Dialogs.Handler(f, "btn_qy_Click");
+                        chosen = Dialogs.Field<Control>(f, "lbl_xz").Text;
+                        Dialogs.Click(f, "btn_dr");
+                    });
+                }));
+                Assert.Equal("已选择1家企业", chosen);
+            }
+        }
+    }
+}
