@@ -429,12 +429,17 @@ namespace ALROLIO_Forms.Forms
             {
                 Update_update.Cs.CheckUpdate check = new Update_update.Cs.CheckUpdate();
                 // A result above zero means an update exists. The small update window is then
-                // shown modally on this worker thread.
+                // shown modally on the main window's thread.
                 int flag = check.Check();
                 if (flag > 0)//代表有更新
                 {
+                    // Windows are made on the window's own thread: under Mono/X11 a second thread showing
+                    // a window can deadlock the main window's painting.
+                    this.BeginInvoke(new MethodInvoker(delegate
+                    {
                     Update_update.Forms.Frm_Small frmSmall = new Update_update.Forms.Frm_Small();
                     frmSmall.ShowDialog();
+                    }));
                 }
             }
             catch (Exception ex)
@@ -453,8 +458,11 @@ namespace ALROLIO_Forms.Forms
             if (Common.UserInfo.version == 0)
             {
                 System.Threading.Thread.Sleep(5000);
+                this.BeginInvoke(new MethodInvoker(delegate
+                {
                 ValraVik.Forms.Frm_BB_TS frm = new ValraVik.Forms.Frm_BB_TS();
                 frm.ShowDialog();
+                }));
             }
 
         }
