@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using SQLDAL;
 using Xunit;
@@ -34,6 +35,7 @@ namespace ALROLIO_Client.Tests
         public void The_annual_income_tax_form_shows_its_template_lines_and_saves_what_is_typed()
         {
             Common.UserInfo.str_nsrsbm = "310000000000077";
+            string hc;
             int lines = Count("select count(*) from t_temp_dm_csbb_hc where szdm='04_nd_a'");
             Assert.True(lines > 0);
             using (Form frm = new EvnoVik.Forms.Frm_qysdsndsb_a_zb("202512"))
@@ -42,6 +44,7 @@ namespace ALROLIO_Client.Tests
                 DataGridView grid = Dialogs.Field<DataGridView>(frm, "dgv_sb");
                 Assert.Equal(lines, grid.Rows.Count);
                 grid.Rows[1].Cells["col_bnlj"].Value = "1234.50";
+                hc = grid.Rows[1].Cells["col_hc"].Value.ToString();
                 Assert.Equal("Frm_msg:数据保存成功!", Save(frm, "btn_save"));
                 Assert.Equal("Frm_msg:数据保存成功!", Save(frm, "btn_save"));
             }
@@ -50,7 +53,9 @@ namespace ALROLIO_Client.Tests
             {
                 frm.Show();
                 DataGridView grid = Dialogs.Field<DataGridView>(frm, "dgv_sb");
-                Assert.Equal(1234.50m, Convert.ToDecimal(grid.Rows[1].Cells["col_bnlj"].Value));
+                // the saved lines come back in no fixed order: the line is found by its number
+                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["col_hc"].Value.ToString() == hc);
+                Assert.Equal(1234.50m, Convert.ToDecimal(row.Cells["col_bnlj"].Value));
             }
         }
 
