@@ -1,70 +1,63 @@
 using System;
 using System.Drawing;
-using System.Threading;
 using System.Windows.Forms;
 
 namespace Common
 {
     /// <summary>
-    /// 启动画面：在独立的界面线程上显示，启动过程不必为它让出时间
+    /// 启动画面：在启动的线程上显示（另开界面线程会使 Mono 的 X11 驱动死锁），
+    /// 程序的第一个窗口显示后、该线程第一次空闲时关闭
     /// </summary>
     public static class Splash
     {
-        private static readonly object locker = new object();
-
         /// <summary>
-        /// 显示启动画面的线程，未显示时为 null
+        /// 显示中的启动画面，未显示时为 null
         /// </summary>
-        private static Thread thread;
-
-        /// <summary>
-        /// 已要求关闭
-        /// </summary>
-        private static volatile bool closing;
+        private static Frm_Splash frm;
 
         /// <summary>
         /// 显示启动画面，立即返回
         /// </summary>
         public static void Show()
         {
-            lock (locker)
+            if (frm != null)
             {
-                if (thread != null)
-                {
-                    return;
-                }
-                closing = false;
-                thread = new Thread(Run);
-                thread.Name = "Splash";
-                thread.IsBackground = true;
-                thread.SetApartmentState(ApartmentState.STA);
-                thread.Start();
+                return;
             }
+            frm = new Frm_Splash();
+            frm.Show();
+            // Painted now: the start keeps its thread busy until its first window.
+            Application.DoEvents();
+            Application.Idle += new EventHandler(Application_Idle);
         }
 
         /// <summary>
-        /// 关闭启动画面，可在任意线程调用
+        /// 关闭启动画面
         /// </summary>
         public static void Close()
         {
-            // The splash thread's own timer sees the flag and closes the window there.
-            closing = true;
+            if (frm == null)
+            {
+                return;
+            }
+            Application.Idle -= new EventHandler(Application_Idle);
+            // Disposed, not closed: Close does nothing while a modal window of the program has it disabled.
+            frm.Dispose();
+            frm = null;
         }
 
-        private static void Run()
+        /// <summary>
+        /// The start never closes the splash on its normal way to its first window, so it closes
+        /// here once another window of the program shows.
+        /// </summary>
+        private static void Application_Idle(object sender, EventArgs e)
         {
-            try
+            foreach (Form other in Application.OpenForms)
             {
-                using (Frm_Splash frm = new Frm_Splash())
+                if (other != frm && other.Visible)
                 {
-                    Application.Run(frm);
-                }
-            }
-            finally
-            {
-                lock (locker)
-                {
-                    thread = null;
+                    Close();
+                    return;
                 }
             }
         }
@@ -74,8 +67,6 @@ namespace Common
         /// </summary>
         private class Frm_Splash : Form
         {
-            private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
-
             public Frm_Splash()
             {
                 this.FormBorderStyle = FormBorderStyle.None;
@@ -102,62 +93,12 @@ namespace Common
 
                 this.Controls.Add(lbl_name);
                 this.Controls.Add(lbl_state);
-
-                timer.Interval = 100;
-                timer.Tick += new EventHandler(timer_Tick);
-            }
-
-            protected override void OnShown(EventArgs e)
-            {
-                base.OnShown(e);
-                timer.Start();
             }
 
             protected override void OnPaint(PaintEventArgs e)
             {
                 base.OnPaint(e);
                 e.Graphics.DrawRectangle(Pens.White, 0, 0, this.ClientSize.Width - 1, this.ClientSize.Height - 1);
-            }
-
-            /// <summary>
-            /// Closes the splash when Close was called, or as soon as the program shows a window
-            /// of its own (the start never closes the splash on its normal way to the login).
-            /// </summary>
-            private void timer_Tick(object sender, EventArgs e)
-            {
-                if (closing || OtherFormShown())
-                {
-                    timer.Stop();
-                    this.Close();
-                }
-            }
-
-            private bool OtherFormShown()
-            {
-                try
-                {
-                    foreach (Form frm in Application.OpenForms)
-                    {
-                        if (frm != this && frm.Visible)
-                        {
-                            return true;
-                        }
-                    }
-                }
-                catch (InvalidOperationException)
-                {
-                    // Another thread opened or closed a form during the walk; look again next tick.
-                }
-                return false;
-            }
-
-            protected override void Dispose(bool disposing)
-            {
-                if (disposing)
-                {
-                    timer.Dispose();
-                }
-                base.Dispose(disposing);
             }
         }
     }

@@ -73,6 +73,43 @@ namespace ALROLIO_Client.Tests
         }
 
         [Fact]
+        public void The_start_closes_its_splash_by_the_time_its_first_window_shows()
+        {
+            ImportTests.ImportDeclarations();
+            string edition = Path.Combine(Common.UserInfo.applicationPath, "UpdateList.xml");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UpdateList.xml"), edition, true);
+            string[] besideLogin = null;
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Frm_Login login = Application.OpenForms.OfType<Frm_Login>().FirstOrDefault(f => f.Visible);
+                    if (login == null) return;
+                    timer.Stop();
+                    // looked at when the login's loop is next idle, as a user first sees it
+                    EventHandler idle = null;
+                    idle = (s2, e2) =>
+                    {
+                        Application.Idle -= idle;
+                        besideLogin = Application.OpenForms.Cast<Form>().Where(f => f != login).Select(f => f.GetType().Name).ToArray();
+                        login.Close();
+                    };
+                    Application.Idle += idle;
+                };
+                timer.Start();
+                try
+                {
+                    ALROLIO_Forms.ALROLIO_Start.StartLogin();
+                }
+                finally
+                {
+                    File.Delete(edition);
+                }
+            }
+            Assert.Equal(new string[0], besideLogin);
+        }
+
+        [Fact]
         public void First_run_setup_saves_the_enterprise_and_ties_the_admin_account_to_it()
         {
             const string nsrsbm = "91310000TEST0001X";
