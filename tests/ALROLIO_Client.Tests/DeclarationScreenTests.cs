@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
@@ -72,6 +73,17 @@ namespace ALROLIO_Client.Tests
             return -1;
         }
 
+        /// <summary>A mouse click on the text of a cell, through the grid's own mouse handling.</summary>
+        private static void ClickCell(DataGridView grid, string column, int row)
+        {
+            System.Drawing.Rectangle r = grid.GetCellDisplayRectangle(grid.Columns[column].Index, row, false);
+            System.Drawing.Rectangle text = grid.Rows[row].Cells[column].GetContentBounds(row);
+            MouseEventArgs m = new MouseEventArgs(MouseButtons.Left, 1, r.X + text.X + text.Width / 2, r.Y + text.Y + text.Height / 2, 0);
+            Run(grid, "OnMouseDown", m);
+            Run(grid, "OnMouseUp", m);
+            Run(grid, "OnMouseClick", m);
+        }
+
         [Fact]
         public void The_overview_marks_the_imported_months_and_the_enterprise_tab_lists_the_enterprise()
         {
@@ -125,14 +137,15 @@ namespace ALROLIO_Client.Tests
                     return true;
                 }))
                 {
-                    Run(frm, "dgv_sb_CellContentClick", grid, new DataGridViewCellEventArgs(9, Row(grid, "zzs")));
+                    ClickCell(grid, "Column1", Row(grid, "zzs"));
                 }
                 Assert.Equal("zzs 202608", shown);
+                Assert.Equal("详细", grid.Rows[Row(grid, "zzs")].Cells["Column1"].FormattedValue);
             }
         }
 
         [Fact]
-        public void In_the_manual_entry_edition_the_edit_link_opens_the_entry_form_of_the_row()
+        public void In_the_manual_entry_edition_the_list_offers_the_forms_of_a_period_without_data_and_edit_opens_and_saves_them()
         {
             string edition = Path.Combine(Common.UserInfo.applicationPath, "CUpdateList.xml");
             File.WriteAllText(edition, "<?xml version=\"1.0\" encoding=\"utf-8\"?><AutoUpdater />");
@@ -141,26 +154,35 @@ namespace ALROLIO_Client.Tests
                 using (Form main = new Form())
                 {
                     Frm_Ljsz_single frm = Open(main);
+                    SelectTab(frm, "tabItem2");
                     DataGridView grid = Dialogs.Field<DataGridView>(frm, "dgv_sb");
                     Assert.True(grid.Columns["col_daoru"].Visible);
                     Assert.False(grid.Columns["Column1"].Visible);
                     Assert.False(Dialogs.Field<Control>(frm, "kryptonButton1").Visible);
 
-                    Dialogs.Field<Common.GetTime>(frm, "getTime2").SelectedTime = "202608";
+                    Dialogs.Field<Common.GetTime>(frm, "getTime2").SelectedTime = "202611";
                     Dialogs.Handler(frm, "btn_sb_Click");
-                    Assert.Equal("", Messages(() => Run(frm, "dgv_sb_CellContentClick", grid, new DataGridViewCellEventArgs(8, Row(grid, "zzs")))));
-                    Form entry = null;
-                    foreach (Form f in Application.OpenForms)
-                    {
-                        if (f is Frm_ZZS_ZB) entry = f;
-                    }
-                    Assert.NotNull(entry);
+                    string[] forms = grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["col_sb_mc"].Value.ToString().Trim() + ":" + r.Cells["col_sb_zt"].Value.ToString().Trim()).ToArray();
+                    Assert.Equal(new[] { "企业所得税月(季)度纳税申报表(A类):未导入", "损益表:未导入", "营业税纳税申报表:未导入", "资产负债表:未导入",
+                        "增值税纳税申报表及附列资料(适用一般纳税人):未导入", "企业所得税汇算清缴申报数据:未导入" }, forms);
+
+                    Assert.Equal("", Messages(() => ClickCell(grid, "col_daoru", Row(grid, "qysdsa"))));
+                    Form entry = Application.OpenForms.OfType<Frm_SB_QYSDS_A>().Single();
+                    DataGridView figures = Dialogs.Field<DataGridView>(entry, "dgv_sb");
+                    figures.Rows[0].Cells[4].Value = 100000;
+                    figures.Rows[1].Cells[4].Value = 60000;
+                    Assert.Equal("Frm_msg:数据保存成功!", Messages(() => Dialogs.Click(entry, "btn_save")));
                     entry.Close();
+
+                    Dialogs.Handler(frm, "btn_sb_Click");
+                    Assert.Equal("已导入", grid.Rows[Row(grid, "qysdsa")].Cells["col_sb_zt"].Value.ToString().Trim());
+                    Assert.Equal("未导入", grid.Rows[Row(grid, "lrb")].Cells["col_sb_zt"].Value.ToString().Trim());
                 }
             }
             finally
             {
                 File.Delete(edition);
+                new EvnoVik.BL.BL_SJDR().Delete_QYSDS_A(Common.UserInfo.str_nsrsbm, "202610");
             }
         }
 

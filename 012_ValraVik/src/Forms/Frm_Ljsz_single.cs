@@ -80,13 +80,17 @@ namespace ValraVik.Forms
             {
                 dt_main.Rows[1].Delete();
             }
-            dgv_sb.DataSource = dt;
+            // Edition "C" lists every form of the period, so that 编辑 opens forms without data too.
+            dgv_sb.DataSource = new Update_update.Cs.AppUpdater().CheckBanben() == "C" ? dt_main : dt;
 
              // col_sb_xh has no DataPropertyName, so its numbers are written by position after
              // each bind.
              for (int i = 0; i < dgv_sb.Rows.Count; i++)
              {
                  dgv_sb.Rows[i].Cells["col_sb_xh"].Value = (i + 1).ToString();
+                 // The link cells hold their text: a link cell without a value draws no link under Mono.
+                 dgv_sb.Rows[i].Cells["Column1"].Value = Column1.Text;
+                 dgv_sb.Rows[i].Cells["col_daoru"].Value = col_daoru.Text;
              }
 
         }
@@ -181,6 +185,13 @@ namespace ValraVik.Forms
                 {
                     dgv_sb.Columns["col_daoru"].Visible = false;
                 }
+                // The link column goes right after col_sb_ssqz, before the hidden columns: Mono's grid counts
+                // hidden columns' widths when it decides whether a clicked column is in view, and scrolled
+                // the grid on the first click of a link. (Mono does not shift the other columns when a
+                // DisplayIndex is set, Windows does; the second assignment gives the same order on both.)
+                int ssqz = col_sb_ssqz.DisplayIndex;
+                dgv_sb.Columns[_type == "C" ? "col_daoru" : "Column1"].DisplayIndex = ssqz;
+                col_sb_ssqz.DisplayIndex = ssqz;
                 dgv_hd.AutoGenerateColumns = false;
 
                 // Both arrays must exist before getDataforSJZL and the tooltip handlers index
@@ -1259,6 +1270,8 @@ namespace ValraVik.Forms
             for (int i = 0; i < dgv_sb.Rows.Count; i++)
             {
                 dgv_sb.Rows[i].Cells["col_sb_xh"].Value = (i + 1).ToString();
+                dgv_sb.Rows[i].Cells["Column1"].Value = Column1.Text;
+                dgv_sb.Rows[i].Cells["col_daoru"].Value = col_daoru.Text;
             }
         }
 
