@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -220,6 +221,31 @@ namespace ALROLIO_Client.Tests
             return result;
         }
 
+        private const string Second = "310101000000002";
+
+        /// <summary>
+        /// An eTax folder holding the sample enterprise and a second one made from it, the second also
+        /// known to the database (纳税人信息) as the manager edition's enterprises are.
+        /// </summary>
+        private static string TwoEnterprises()
+        {
+            string root = Path.Combine(Path.GetTempPath(), "alrolio_etax_" + Guid.NewGuid().ToString("N"));
+            string from = ImportTests.ETax.TrimEnd('\\');
+            foreach (string file in Directory.GetFiles(from, "*", SearchOption.AllDirectories))
+            {
+                string rel = file.Substring(from.Length + 1);
+                foreach (string nsrsbm in new[] { ImportTests.Nsrsbm, Second })
+                {
+                    string to = Path.Combine(root, "DefaultGroup", rel.Replace(ImportTests.Nsrsbm, nsrsbm));
+                    Directory.CreateDirectory(Path.GetDirectoryName(to));
+                    File.WriteAllText(to, File.ReadAllText(file).Replace(ImportTests.Nsrsbm, nsrsbm));
+                }
+            }
+            SQLDAL.SqlHelper.ExecuteSql("insert into T_ALROLIO_NSRXX (nsrsbm, nsrmc, gmjjhydm, zzsnslxdm) select @nsrsbm, '上海第二贸易有限公司', gmjjhydm, zzsnslxdm from T_ALROLIO_NSRXX where nsrsbm = @from",
+                new FirebirdSql.Data.FirebirdClient.FbParameter("@nsrsbm", Second), new FirebirdSql.Data.FirebirdClient.FbParameter("@from", ImportTests.Nsrsbm));
+            return Path.Combine(root, "DefaultGroup") + "\\";
+        }
+
         /// <summary>Runs a step that opens windows of its own once the timer's answer has returned.</summary>
         private static bool Later(Form f, Action step)
         {
@@ -242,28 +268,43 @@ namespace ALROLIO_Client.Tests
                     return Later(f, () => Dialogs.Click(f, "btn_dr"));
                 }));
 
-                // the network edition: the enterprises are chosen with the picker
+                // the manager edition: two enterprises are chosen with the picker, each one's folder imported
                 Common.UserInfo.userType = 1;
+                Common.UserInfo.eTaxPath = TwoEnterprises();
                 string chosen = null;
-                Assert.Equal("导入成功，共导入2个文件。\n上海示例贸易有限公司：导入2个文件。", Import(frm, f =>
+                try
                 {
-                    if (f is FormControl.Network.Frm_QYDR)
+                    Assert.Equal("导入成功，共导入4个文件。\n上海示例贸易有限公司：导入2个文件。\n上海第二贸易有限公司：导入2个文件。", Import(frm, f =>
                     {
-                        Run(f, "dgv_qy_CellClick", null, new DataGridViewCellEventArgs(0, 0));
-                        Dialogs.Handler(f, "btn_ok_Click");
-                        return true;
+                        if (f is FormControl.Network.Frm_QYDR)
+                        {
+                            Run(f, "dgv_qy_CellClick", null, new DataGridViewCellEventArgs(0, 0));
+                            Run(f, "dgv_qy_CellClick", null, new DataGridViewCellEventArgs(0, 1));
+                            Dialogs.Handler(f, "btn_ok_Click");
+                            return true;
+                        }
+                        if (!(f is EvnoVik.Forms.Network.Frm_SBDR_1)) return false;
+                        Dialogs.Field<Common.GetTime>(f, "getTime_ks").SelectedTime = "202609";
+                        Dialogs.Field<Common.GetTime>(f, "getTime_js").SelectedTime = "202609";
+                        return Later(f, () =>
+                        {
+                            Dialogs.Handler(f, "btn_qy_Click");
+                            chosen = Dialogs.Field<Control>(f, "lbl_xz").Text;
+                            Dialogs.Click(f, "btn_dr");
+                        });
+                    }));
+                    Assert.Equal("已选择2家企业", chosen);
+                    Assert.Equal(2, Convert.ToInt32(SQLDAL.SqlHelper.GetSingle("select count(distinct nsrsbm) from T_ALROLIO_SB_ZZS_FB2 where ssqs = '202609'")));
+                }
+                finally
+                {
+                    Common.UserInfo.eTaxPath = ImportTests.ETax;
+                    // the second enterprise leaves every table the other tests read
+                    foreach (DataRow table in SQLDAL.SqlHelper.Query("select f.rdb$relation_name from rdb$relation_fields f join rdb$relations r on r.rdb$relation_name = f.rdb$relation_name where f.rdb$field_name = 'NSRSBM' and r.rdb$view_blr is null").Tables[0].Rows)
+                    {
+                        SQLDAL.SqlHelper.ExecuteSql("delete from " + table[0].ToString().Trim() + " where nsrsbm = @nsrsbm", new FirebirdSql.Data.FirebirdClient.FbParameter("@nsrsbm", Second));
                     }
-                    if (!(f is EvnoVik.Forms.Network.Frm_SBDR_1)) return false;
-                    Dialogs.Field<Common.GetTime>(f, "getTime_ks").SelectedTime = "202609";
-                    Dialogs.Field<Common.GetTime>(f, "getTime_js").SelectedTime = "202609";
-                    return Later(f, () =>
-                    {
-                        Dialogs.Handler(f, "btn_qy_Click");
-                        chosen = Dialogs.Field<Control>(f, "lbl_xz").Text;
-                        Dialogs.Click(f, "btn_dr");
-                    });
-                }));
-                Assert.Equal("已选择1家企业", chosen);
+                }
             }
         }
     }

@@ -171,7 +171,7 @@ namespace ALROLIO_Client.Tests
         }
 
         [Fact]
-        public void The_server_choice_lists_the_data_server_and_goes_on_to_the_login_with_its_address()
+        public void The_server_choice_lists_the_data_server_and_goes_on_to_the_login_of_the_manager_edition()
         {
             string dir = Path.Combine(Path.GetTempPath(), "alrolio_server_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
@@ -186,6 +186,7 @@ namespace ALROLIO_Client.Tests
                     Assert.Equal(new object[] { "127.0.0.1" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value).ToArray());
                     Dialogs.Click(frm, "btn_ok");
                     Assert.Equal("127.0.0.1", Common.UserInfo.IP);
+                    Assert.Equal(1, Common.UserInfo.userType);
                     Frm_Login login = Application.OpenForms.OfType<Frm_Login>().Single();
                     Assert.True(login.Visible);
                     Assert.False(frm.Visible);
@@ -195,6 +196,7 @@ namespace ALROLIO_Client.Tests
             }
             finally
             {
+                Common.UserInfo.userType = 0;
                 server.Kill();
                 server.WaitForExit();
                 try { Directory.Delete(dir, true); } catch { }

@@ -84,6 +84,8 @@ namespace ALROLIO_Forms.Forms
                 ShowMsg.Show("数据库连接失败。", MessageBoxButtons.OK);
                 return;
             }
+            // 管理版（LogAdminister.CheckBanben：0 用户版，1 管理版）
+            UserInfo.userType = 1;
             Frm_Login frm = new Frm_Login();
             // Closing the login (cancelled, or after the main window closes) closes this window.
             frm.FormClosed += new FormClosedEventHandler(Frm_Login_FormClosed);
