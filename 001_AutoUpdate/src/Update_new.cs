@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.IO;
 using Common;
 
 namespace AutoUpdate
@@ -27,8 +28,18 @@ namespace AutoUpdate
                 // one found last decides which is restarted.
                 // A process that ended since GetProcesses has no name any more.
                 string name;
-                try { name = t.ProcessName.ToLower() + ".exe"; }
+                try
+                {
+                    name = t.ProcessName.ToLower() + ".exe";
+                    // Under Mono a program run as "mono X.exe" is named after Mono; X.exe is in its command line.
+                    string cmdline = "/proc/" + t.Id + "/cmdline";
+                    if (name.StartsWith("mono") && File.Exists(cmdline))
+                    {
+                        name = Path.GetFileName(Array.Find(File.ReadAllText(cmdline).Split('\0'), a => a.ToLower().EndsWith(".exe")) ?? name).ToLower();
+                    }
+                }
                 catch (InvalidOperationException) { continue; }
+                catch (IOException) { continue; }
                 if (name == "alrolio_client.exe")
                 {
                     alrolio_process = "ALROLIO_Client.exe";

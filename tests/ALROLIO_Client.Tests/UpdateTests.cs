@@ -91,6 +91,7 @@ namespace ALROLIO_Client.Tests
         {
             string prog = NewFolder("prog"), source = NewFolder("source");
             string oldPath = Common.UserInfo.applicationPath, oldSource = CheckUpdate.UpdatePath;
+            Process client = null;
             try
             {
                 Install(prog, "AutoUpdate.exe", "ZALVAREXUpdate.exe", "ALROLIO_Client.exe", "ALROLIO_Client.dll");
@@ -116,8 +117,10 @@ namespace ALROLIO_Client.Tests
                     Assert.Equal("1.0.1.0", Dialogs.Field<Control>(frm, "lab_zxbb_v").Text);
                     Assert.Equal("changes.txt", Dialogs.Field<DataGridView>(frm, "dgv_files").Rows[0].Cells[0].Value);
 
-                    // AutoUpdate.exe closes every running client before it updates.
-                    Assert.True(WaitFor(() => Process.GetProcessesByName("ALROLIO_Client").Length == 0), "a client is running");
+                    // AutoUpdate.exe closes the running client before it updates: one run as Mono runs it
+                    client = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ALROLIO_Client.exe") + "\"")
+                        { UseShellExecute = false, WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory });
+                    Assert.False(client.WaitForExit(3000), "the client did not stay up");
                     using (new Dialogs(f =>
                     {
                         if (!(f is Common.Frm_msg)) return false;
@@ -127,6 +130,7 @@ namespace ALROLIO_Client.Tests
                     {
                         Dialogs.Click(frm, "btn_sj");
                     }
+                    Assert.True(client.WaitForExit(60000), "the running client was not closed");
                 }
                 Assert.True(WaitFor(() => InstalledVersion(prog) == "1.0.1.0"), "not upgraded");
                 Assert.Equal("1.0.1.0 升级说明", File.ReadAllText(Path.Combine(prog, "changes.txt")));
@@ -135,6 +139,7 @@ namespace ALROLIO_Client.Tests
             {
                 Common.UserInfo.applicationPath = oldPath;
                 CheckUpdate.UpdatePath = oldSource;
+                if (client != null && !client.HasExited) client.Kill();
                 // AutoUpdate.exe ends with its 完成 message, which nobody answers here.
                 foreach (Process p in Process.GetProcessesByName("AutoUpdate"))
                 {
