@@ -50,16 +50,17 @@ namespace Bussiness
             int j = 0;
             for (int i = 0; i < dt.Rows.Count; i++)
             {
+                reply = new T_BBS_Reply();
                 reply.Id = int.Parse(dt.Rows[i]["id"].ToString());
-                reply.Against = dt.Rows[i]["Against"] == null ? 0 : int.Parse(dt.Rows[i]["Against"].ToString());
+                reply.Against = dt.Rows[i]["Against"] is DBNull ? 0 : int.Parse(dt.Rows[i]["Against"].ToString());
                 reply.Content = dt.Rows[i]["Content"] == null ? null : dt.Rows[i]["Content"].ToString();
-                reply.CreateDate = dt.Rows[i]["CreateDate"] == null ? DateTime.Now : DateTime.Parse(dt.Rows[i]["CreateDate"].ToString());
-                reply.Mainid = dt.Rows[i]["Mainid"] == null ? 0 : int.Parse(dt.Rows[i]["Mainid"].ToString());
+                reply.CreateDate = dt.Rows[i]["CreateDate"] is DBNull ? DateTime.Now : DateTime.Parse(dt.Rows[i]["CreateDate"].ToString());
+                reply.Mainid = dt.Rows[i]["Mainid"] is DBNull ? 0 : int.Parse(dt.Rows[i]["Mainid"].ToString());
                 if (dt.Rows[i]["Replyid"].ToString() != "") reply.Replyid = int.Parse(dt.Rows[i]["Replyid"].ToString());
-                reply.ShowUser = dt.Rows[i]["ShowUser"] == null ? 0 : int.Parse(dt.Rows[i]["ShowUser"].ToString());
-                reply.Support = dt.Rows[i]["Support"] == null ? 0 : int.Parse(dt.Rows[i]["Support"].ToString());
-                reply.Userid = dt.Rows[i]["Userid"] == null ? 0 : int.Parse(dt.Rows[i]["Userid"].ToString());
-                reply.Zf = dt.Rows[i]["Zf"] == null ? 0 : int.Parse(dt.Rows[i]["Zf"].ToString());
+                reply.ShowUser = dt.Rows[i]["ShowUser"] is DBNull ? 0 : int.Parse(dt.Rows[i]["ShowUser"].ToString());
+                reply.Support = dt.Rows[i]["Support"] is DBNull ? 0 : int.Parse(dt.Rows[i]["Support"].ToString());
+                reply.Userid = dt.Rows[i]["Userid"] is DBNull ? 0 : int.Parse(dt.Rows[i]["Userid"].ToString());
+                reply.Zf = dt.Rows[i]["Zf"] is DBNull ? 0 : int.Parse(dt.Rows[i]["Zf"].ToString());
                 j += InsertReply(reply);
             }
             return j;
@@ -77,15 +78,15 @@ namespace Bussiness
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 main.Id = int.Parse(dt.Rows[i]["id"].ToString());
-                main.ClickCount = dt.Rows[i]["clickCount"] == null ? 0 : int.Parse(dt.Rows[i]["clickCount"].ToString());
+                main.ClickCount = dt.Rows[i]["clickCount"] is DBNull ? 0 : int.Parse(dt.Rows[i]["clickCount"].ToString());
                 main.Content = dt.Rows[i]["content"] == null ? null : dt.Rows[i]["content"].ToString();
-                main.CreateDate = dt.Rows[i]["createDate"] == null ? DateTime.Now : (DateTime)dt.Rows[i]["createDate"];
+                main.CreateDate = dt.Rows[i]["createDate"] is DBNull ? DateTime.Now : (DateTime)dt.Rows[i]["createDate"];
                 main.Remark = dt.Rows[i]["remark"] == null ? null : dt.Rows[i]["remark"].ToString();
-                main.ReplyCount = dt.Rows[i]["replyCount"] == null ? 0 : int.Parse(dt.Rows[i]["replyCount"].ToString());
+                main.ReplyCount = dt.Rows[i]["replyCount"] is DBNull ? 0 : int.Parse(dt.Rows[i]["replyCount"].ToString());
                 main.Title = dt.Rows[i]["title"] == null ? null : dt.Rows[i]["title"].ToString();
-                main.Type = dt.Rows[i]["type"] == null ? 0 : int.Parse(dt.Rows[i]["type"].ToString());
-                main.Userid = dt.Rows[i]["userid"] == null ? 0 : int.Parse(dt.Rows[i]["userid"].ToString());
-                main.Zf = dt.Rows[i]["zf"] == null ? 0 : int.Parse(dt.Rows[i]["zf"].ToString());
+                main.Type = dt.Rows[i]["type"] is DBNull ? 0 : int.Parse(dt.Rows[i]["type"].ToString());
+                main.Userid = dt.Rows[i]["userid"] is DBNull ? 0 : int.Parse(dt.Rows[i]["userid"].ToString());
+                main.Zf = dt.Rows[i]["zf"] is DBNull ? 0 : int.Parse(dt.Rows[i]["zf"].ToString());
                 main.LatestReplyDate = dt.Rows[i]["latestReplyDate"].ToString() == "" ? DateTime.Now : (DateTime)dt.Rows[i]["latestReplyDate"];
                 j += InsertMain(main);
             }
