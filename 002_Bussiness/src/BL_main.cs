@@ -100,7 +100,7 @@ namespace Bussiness
             }
             catch (Exception ex)
             {
-                return false;
+                return true;
 
             }
 
@@ -201,12 +201,12 @@ namespace Bussiness
             DataTable dt = new DataTable();
             if (type.Equals("Z") && zbids.Length > 0)
             {
-                dt = obj_BL_FAXX.Get_ZBXX(" and zbid = " + zbids.Substring(0, zbids.Length - 1));
+                dt = obj_BL_FAXX.Get_ZBXX(" and zbid in (" + zbids.Substring(0, zbids.Length - 1) + ")");
                 return dt;
             }
             if (type.Equals("D") && zdids.Length > 0)
             {
-                dt = obj_BL_FAXX.Get_ZDXX(" and zdid = " + zdids.Substring(0, zdids.Length - 1));
+                dt = obj_BL_FAXX.Get_ZDXX(" and zdid in (" + zdids.Substring(0, zdids.Length - 1) + ")");
             }
 
             return dt;
@@ -537,7 +537,8 @@ namespace Bussiness
             }
             else
             {
-                szz = zd_value(item.Substring(1), nsrsbm, ksrq, jsrq, out mc);
+                string strmc = "";
+                szz = zd_value(item.Substring(1), nsrsbm, ksrq, jsrq, out strmc);
                 dr = BL_main.tb_jsz_zd.NewRow();
                 dr["nsrsbm"] = nsrsbm;
                 dr["ssqs"] = ksrq;
