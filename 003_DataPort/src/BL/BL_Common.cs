@@ -35,7 +35,7 @@ namespace Data_Port.BL
            foreach (var f in lisFiles)
            {
                string filename = Path.GetFileName(f);
-               if (filename.Length > l_temp_filename)
+               if (filename.Length >= l_temp_filename + 15)
                {
                    string name = filename.Substring(0, l_temp_filename);
                    

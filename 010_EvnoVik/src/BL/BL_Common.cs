@@ -346,7 +346,7 @@ namespace EvnoVik.BL //业务逻辑
                             if (namestr == temp_filename)
                             {
                                 int _ss = Convert.ToInt32(filename.Substring(temp_length, 6));
-                                if (_ss >= Convert.ToInt32(ksrq) + 1 && _ss <= Convert.ToInt32(jsrq) + 1)
+                                if (_ss >= Convert.ToInt32(Data_Disposal.ADD_Month(ksrq, 1)) && _ss <= Convert.ToInt32(Data_Disposal.ADD_Month(jsrq, 1)))
                                 {
                                     files.Add(path + "\\" + filename);
                                 }
