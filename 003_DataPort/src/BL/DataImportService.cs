@@ -479,7 +479,7 @@ namespace Data_Port.BL
         }
         public DataTable Get_QJ_DATA_ZL(string nsrsbh, string ssqs)
         {
-            string str_where = " and nsrsbm =" + ToSqlList(nsrsbh) + " and SUBSTRING(ssqs, 1, 4) ='" + EscapeSql(ssqs.Substring(0, 4)) + "' ";
+            string str_where = " and nsrsbm in (" + ToSqlList(nsrsbh) + ") and SUBSTRING(ssqs, 1, 4) ='" + EscapeSql(ssqs.Substring(0, 4)) + "' ";
             return obj_DL_SBSJ.Get_QJ_DATA(str_where);
         }
         public DataTable Get_QJ_DATA_ZL_single(string nsrsbh, string ssqs)
