@@ -404,7 +404,7 @@ namespace Data_Port.SQLDAL
             try
             {
                 connection.Open();
-                FbDataReader myReader = cmd.ExecuteReader();
+                FbDataReader myReader = cmd.ExecuteReader(CommandBehavior.CloseConnection);
                 return myReader;
             }
             catch (SqlException E)
@@ -765,7 +765,7 @@ namespace Data_Port.SQLDAL
             try
             {
                 PrepareCommand(cmd, connection, null, SQLString, cmdParms);
-                FbDataReader myReader = cmd.ExecuteReader();
+                FbDataReader myReader = cmd.ExecuteReader(CommandBehavior.CloseConnection);
                 // Clears the parameters after ExecuteReader so the caller's FbParameter objects
                 // can be reused while the reader is still open.
                 cmd.Parameters.Clear();
