@@ -538,7 +538,8 @@ namespace FormControl
             }
             catch (Exception exc)
             {
-                throw exc;
+                Common.LogAdminister.LogWrite(Common.LogAdminister.LogType.CF, Common.LogAdminister.LOG_ELEMENT_SYKSJC, exc.Message);
+                Common.ShowMsg.Show("数据错误：" + exc.Message);
             }
             finally
             {
