@@ -76,7 +76,7 @@ namespace FormControl
             try
             {
                 LogAdminister.LogWrite(LogAdminister.LogType.BRIEF, new string[] { LogAdminister.LOG_ELEMENT_SBSJSQ });
-                sb_sy = Data_Disposal.ADD_Month(sb_sy, -1);
+                sb_sy = Data_Disposal.ADD_Month(sb_sy ?? getTime1.SelectedTime, -1);
                 // Both pickers are moved to the new period so a later query starts from the
                 // stepped period.
                 getTime1.SelectedTime = sb_sy;
@@ -99,7 +99,7 @@ namespace FormControl
             {
                 LogAdminister.LogWrite(LogAdminister.LogType.BRIEF, new string[] { LogAdminister.LOG_ELEMENT_SBSJXQ });
 
-                sb_sy = Data_Disposal.ADD_Month(sb_sy, 1);
+                sb_sy = Data_Disposal.ADD_Month(sb_sy ?? getTime1.SelectedTime, 1);
                 getTime1.SelectedTime = sb_sy;
                 getTime2.SelectedTime = sb_sy;
                 BindSB();
