@@ -34,7 +34,7 @@ namespace SQLDAL.CSSZ
         /// </summary>
         public DataTable Get_FALX(string str_where)
         {
-            string strSql = " SELECT falx,falxmc FROM T_ALROLIO_FAZQ where 1=1 order by pxh " + str_where;
+            string strSql = " SELECT falx,falxmc FROM T_ALROLIO_FAZQ where 1=1 " + str_where + " order by pxh ";
             DataTable dt = SqlHelper.Query(strSql).Tables[0];
             System.Data.DataColumn dc_xh = new DataColumn("xh", typeof(int));
             dt.Columns.Add(dc_xh);
@@ -70,7 +70,7 @@ namespace SQLDAL.CSSZ
         /// </summary>
         public DataTable Get_FAZL(string str_where)
         {
-            string strSql = " SELECT fazldm,fazlmc FROM T_ALROLIO_FASZ where 1=1 order by pxh " + str_where;
+            string strSql = " SELECT fazldm,fazlmc FROM T_ALROLIO_FASZ where 1=1 " + str_where + " order by pxh ";
             DataTable dt = SqlHelper.Query(strSql).Tables[0];
             System.Data.DataColumn dc_xh = new DataColumn("xh", typeof(int));
             dt.Columns.Add(dc_xh);
@@ -108,7 +108,7 @@ namespace SQLDAL.CSSZ
         {
             string strSql = " select a.faid,b.falx,b.falxmc,a.famc,a.fams,a.bzmrz,a.faz_mrsx,a.faz_mrxx,a.fanr,a.fanrdm,a.sfbzz,a.zfbj," +
                 "CASE WHEN a.sfbzz = 0 THEN '否' ELSE '是' END AS sfbzzmc, CASE WHEN a.zfbj = 0 THEN '是' ELSE '否' END AS sfzf " +
-                "FROM T_ALROLIO_FA a,T_ALROLIO_FAZQ b,T_ALROLIO_FAZQ_GXB c where a.faid=c.faid and b.falx=c.falx order by a.faid " + str_where;
+                "FROM T_ALROLIO_FA a,T_ALROLIO_FAZQ b,T_ALROLIO_FAZQ_GXB c where a.faid=c.faid and b.falx=c.falx " + str_where + " order by a.faid ";
             DataTable dt = SqlHelper.Query(strSql).Tables[0];
             System.Data.DataColumn dc_xh = new DataColumn("xh", typeof(int));
             dt.Columns.Add(dc_xh);
@@ -473,12 +473,12 @@ namespace SQLDAL.CSSZ
             string strZxgs = string.Empty;//执行公式
             try
             {
-                string[] jgz_gs = null;//结果值
+                string[] jgz_gs = new string[0];//结果值
                 if (strjgz.Length > 0)
                 {
                     jgz_gs = strjgz.Split('&');
                 }
-                string[] dbz_gs = null;//对比值
+                string[] dbz_gs = new string[0];//对比值
                 if (strdbz.Length > 0)
                 {
                     dbz_gs = strdbz.Split('&');
