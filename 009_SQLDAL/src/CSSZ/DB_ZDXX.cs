@@ -24,7 +24,7 @@ namespace SQLDAL.CSSZ
 
 		public DataTable Get_ZDXS(string ysdm, string nsrsbm, string ksrq, string jsrq)
 		{
-			string str_sql = "select jcz from t_alrolio_zdxs where nsrsbm={0} and zdid={1} and ssqs ={2} and ssqz={3}";
+			string str_sql = "select jcz from t_alrolio_zdxs where nsrsbm='{0}' and zdid={1} and ssqs ='{2}' and ssqz='{3}'";
 			string sql = string.Format(str_sql, nsrsbm, ysdm, ksrq, jsrq);
 			DataTable dt = SqlHelper.Query(sql).Tables[0];
 			return dt;
@@ -52,7 +52,7 @@ namespace SQLDAL.CSSZ
 				try
 				{
 					dt = SqlHelper.Query(str_sql).Tables[0];
-					if (string.IsNullOrEmpty(dt.Rows[0][0].ToString()) == false)
+					if (dt.Rows.Count > 0 && string.IsNullOrEmpty(dt.Rows[0][0].ToString()) == false)
 					{
 						string str_del = "delete from t_alrolio_zdxs where nsrsbm='{0}' and ssqz='{1}' and ssqs ='{2}'  and zdid={3}";
 						string sql_del = string.Format(str_del, nsrsbm, jsrq, ksrq, ysdm);
