@@ -154,7 +154,7 @@ namespace SQLDAL.SJDR
                     sb.Append(" (NSRSBM,FPDM,FPHM,JE,SE,KPLX ,KPRQ,SSQS) ");
                     sb.Append("values ");
                     sb.Append(" (@NSRSBM,@FPDM,@FPHM,@JE,@SE,@KPLX ,@KPRQ,@SSQS ) ");
-                    cmdText_list.Add(" delete from T_ALROLIO_FP where  NSRSBM =@NSRSBM and FPHM =@FPHM and KPLX=@KPLX ");
+                    cmdText_list.Add(" delete from T_ALROLIO_FP where  NSRSBM =@NSRSBM and FPDM =@FPDM and FPHM =@FPHM and KPLX=@KPLX ");
                     cmdParms_list.Add(cmdParms);
                     cmdParms_list.Add(cmdParms);
                     cmdText_list.Add(sb.ToString());
