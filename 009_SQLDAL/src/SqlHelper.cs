@@ -381,14 +381,14 @@ namespace SQLDAL
         public static FbDataReader ExecuteReader(string strSQL)
         {
             // The connection is neither closed nor disposed here and stays open while the reader
-            // is used; the caller must close it or it is held open.
+            // is used; closing the returned reader closes it.
             FbConnection connection = new FbConnection(connectString);
             FbCommand cmd = new FbCommand(strSQL, connection);
 
             try
             {
                 connection.Open();
-                FbDataReader myReader = cmd.ExecuteReader();
+                FbDataReader myReader = cmd.ExecuteReader(CommandBehavior.CloseConnection);
                 return myReader;
             }
             catch (System.Data.SqlClient.SqlException e)
@@ -711,7 +711,7 @@ namespace SQLDAL
             try
             {
                 PrepareCommand(cmd, connection, null, SQLString, cmdParms);
-                FbDataReader myReader = cmd.ExecuteReader();
+                FbDataReader myReader = cmd.ExecuteReader(CommandBehavior.CloseConnection);
                 // Clearing parameters while the reader is still open is allowed; the parameters
                 // were already sent when ExecuteReader ran.
                 cmd.Parameters.Clear();
