@@ -304,10 +304,9 @@ namespace EvnoVik.BL //业务逻辑
                         // Non-digits throw FormatException, and a name shorter than prefix plus 6
                         // throws ArgumentOutOfRangeException.
                         int _ss = Convert.ToInt32(filename.Substring(temp_length, 6));
-                        // The bounds are shifted by plain integer addition, not by calendar
-                        // months. For example, ksrq "201701" accepts from 201702, while "201712"
-                        // becomes 201713.
-                        if (_ss >= Convert.ToInt32(ksrq) + 1 && _ss <= Convert.ToInt32(jsrq) + 1)
+                        // Both bounds are moved one month through ADD_Month before comparing. For
+                        // example, ksrq "201701" accepts from 201702, and "201712" from 201801.
+                        if (_ss >= Convert.ToInt32(Data_Disposal.ADD_Month(ksrq, 1)) && _ss <= Convert.ToInt32(Data_Disposal.ADD_Month(jsrq, 1)))
                         {
                             files.Add(path + "\\" + filename);
                         }
@@ -331,9 +330,9 @@ namespace EvnoVik.BL //业务逻辑
             List<string> files = new List<string>();
             foreach (string file in allfiles)
             {
-                if (file.Substring(1, 6) == ksrq)
+                if (Path.GetFileName(file).StartsWith(ksrq, StringComparison.Ordinal))
                 {
-                    string[] allfiles_c = Directory.GetFiles(path);
+                    string[] allfiles_c = Directory.GetFiles(file);
                     int temp_length = temp_filename.Length;
 
                     foreach (string file_c in allfiles_c)
@@ -348,7 +347,7 @@ namespace EvnoVik.BL //业务逻辑
                                 int _ss = Convert.ToInt32(filename.Substring(temp_length, 6));
                                 if (_ss >= Convert.ToInt32(Data_Disposal.ADD_Month(ksrq, 1)) && _ss <= Convert.ToInt32(Data_Disposal.ADD_Month(jsrq, 1)))
                                 {
-                                    files.Add(path + "\\" + filename);
+                                    files.Add(file + "\\" + filename);
                                 }
                             }
                         }
@@ -447,7 +446,9 @@ namespace EvnoVik.BL //业务逻辑
             {
                 // The same list object is passed down and returned, so files from all subfolders
                 // gather in the caller's list.
-                lst_file = GetFiles(dir, temp_filename, ksrq, jsrq, sz, mc, ref f_count, lst_file);
+                int sub_count = 0;
+                lst_file = GetFiles(dir, temp_filename, ksrq, jsrq, sz, mc, ref sub_count, lst_file);
+                f_count = f_count + sub_count;
             }
             return lst_file;
         }
