@@ -299,9 +299,9 @@ namespace EvnoVik.BL.SJDR
                                     case "ZSPMDM_MC": sz.ZSPMDM_MC = node2.ChildNodes[a].InnerText; break; //征收品目名称
                                 } //switch
                             }
-                            if (!szpmlist.Keys.Contains(sz.ZSXMDM))
+                            if (!szpmlist.Keys.Contains(sz.ZSXMDM + "|" + sz.ZSPMDM))
                             {
-                                szpmlist.Add(sz.ZSXMDM, sz);
+                                szpmlist.Add(sz.ZSXMDM + "|" + sz.ZSPMDM, sz);
                             }
                         }
                     }//FOR
