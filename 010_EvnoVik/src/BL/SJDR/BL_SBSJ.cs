@@ -44,7 +44,7 @@ namespace EvnoVik.BL.SJDR
         /// <param name="js"></param>
         public BL_SBSJ(string ks, string js)
         {
-            this._ks = js;
+            this._ks = ks;
             this._js = js;
         }
 
@@ -2335,7 +2335,7 @@ namespace EvnoVik.BL.SJDR
         private bool HJ001(string sbfile)
         {
             // CWBBXX child names in this list are parsed as income-statement data.
-            List<string> ZZJEL = new List<string>() { "C101_2", "102_2", "C103_2", "C104_2", "C105_2", "C106_2", "C107_2", "C108_2", "C110_2", "C112_2", "C116_2", "C117_2"
+            List<string> ZZJEL = new List<string>() { "C101_2", "C102_2", "C103_2", "C104_2", "C105_2", "C106_2", "C107_2", "C108_2", "C110_2", "C112_2", "C116_2", "C117_2"
                                                           , "C201_2", "C201_3", "C202_2", "C204_2", "C205_2"} ;
 
                 // CWBBXX child names in this list are parsed as cash-flow data. A name in more
@@ -4243,7 +4243,7 @@ namespace EvnoVik.BL.SJDR
                         if (Data_Disposal.Get_String(wb.Worksheets[0].Cells[i, 0].Value).Length > 0)
                         {
                             fp = new T_ALROLIO_FP();
-                            for (int col = 0; col < wb.Worksheets[0].Cells.MaxColumn; col++)
+                            for (int col = 0; col <= wb.Worksheets[0].Cells.MaxColumn; col++)
                             {
 
                                 string textcol = Data_Disposal.Get_String(wb.Worksheets[0].Cells[i, col].Value);
