@@ -990,7 +990,7 @@ namespace EvnoVik.BL.SJDR
 
     public DataTable Get_QJ_DATA_ZL(string nsrsbh, string ssqs)
     {
-        string  str_where= " and nsrsbm ="+ToSqlInList(nsrsbh)+" and SUBSTRING(ssqs from 1 for 4) ='" + EscapeSql(ssqs.Substring(0,4)) + "' ";
+        string  str_where= " and nsrsbm in ("+ToSqlInList(nsrsbh)+") and SUBSTRING(ssqs from 1 for 4) ='" + EscapeSql(ssqs.Substring(0,4)) + "' ";
         return obj_DL_SBSJ.Get_QJ_DATA(str_where);
 
     }
