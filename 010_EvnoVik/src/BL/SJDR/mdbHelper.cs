@@ -48,6 +48,7 @@ namespace EvnoVik.BL.SJDR
             }
             catch (Exception)
             {
+                throw;
             }
             finally
             {
