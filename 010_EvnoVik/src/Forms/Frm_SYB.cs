@@ -122,7 +122,7 @@ namespace EvnoVik.Forms
         {
             if (string.IsNullOrEmpty(dgv_sb[e.ColumnIndex, e.RowIndex].Value.ToString()))
             {
-                dgv_sb[e.ColumnIndex, e.RowIndex].Value = "nnd";  //因出现一次窜行把数据，故用上面方式解决了问题。。
+                dgv_sb[e.ColumnIndex, e.RowIndex].Value = "0";  //因出现一次窜行把数据，故用上面方式解决了问题。。
             }
 
             string ssqs = getTime1.SelectedTime;
