@@ -133,7 +133,8 @@ namespace EvnoVik.Forms
                         }
                         // Writes back the trimmed text, so stored values carry no surrounding
                         // spaces.
-                        this.dgv_sb[e.ColumnIndex, e.RowIndex].Value = value;
+                        if (value != this.dgv_sb[e.ColumnIndex, e.RowIndex].Value.ToString())
+                            this.dgv_sb[e.ColumnIndex, e.RowIndex].Value = value;
                         #endregion
 
                         #region===净值计算===
