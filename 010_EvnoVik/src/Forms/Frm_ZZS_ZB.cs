@@ -141,7 +141,7 @@ namespace EvnoVik.Forms
                     string val = dgv_sb[e.ColumnIndex, e.RowIndex].Value.ToString().Trim();
                     if (string.IsNullOrEmpty(val))
                     {
-                        dgv_sb[e.ColumnIndex, e.RowIndex].Value = "NND";
+                        val = "0";
                     }
                     Decimal d = Decimal.Parse(val);
                     //赋值转换后的格式
