@@ -79,9 +79,9 @@ namespace EvnoVik.Forms
         private void dgv_sb_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             // Column 5 is col_bnlj (sixth in the designer's column order); editing it in any row
-            // other than the subtotal rows 0, 1, 2, 7, 12 and 15 triggers a recalculation. Row 15
-            // is skipped even though it feeds row 12.
-            if (e.ColumnIndex == 5&&e.RowIndex!=0&&e.RowIndex!=1&&e.RowIndex!=2&&e.RowIndex!=7&&e.RowIndex!=12&&e.RowIndex!=15)
+            // other than the subtotal rows 0, 1, 2, 7, 12 and 16 triggers a recalculation. Row 15
+            // feeds row 12.
+            if (e.ColumnIndex == 5&&e.RowIndex!=0&&e.RowIndex!=1&&e.RowIndex!=2&&e.RowIndex!=7&&e.RowIndex!=12&&e.RowIndex!=16)
             {
                 // Order matters: each subtotal is written before the one that reads it. Rows 2 and
                 // 7 must be set before row 1, and rows 1 and 12 before row 0. Moving a line leaves
