@@ -28,7 +28,7 @@ namespace EvnoVik
             // The excluded hc_xh values are lines that have no row in the template below.
             string sql = @" select
 FWSKZZSZYFP,SKSKJPTFP,QTPTFP,WKJFP,XJ from T_ALROLIO_SB_ZZS_FB1 a   where a.NSRSBM = '{0}' and a.SSQS ='{1}'
-and hc_xh not in ('8','9','10','11','30','31','32','34','35','36') ";
+and hc_xh not in ('4','5','8','9','10','11','30','31','32','34','35','36') order by cast(hc_xh as integer) ";
             // [DATE1] and [DATE2] are plain text markers replaced after the header is built. They
             // use square brackets so they never clash with the {n} format slots.
             string Tip = "<div class='mytitle'> 增值税纳税申报表及附列资料(表一) </div><div class='mytitle_c'> 所属期间 [DATE1]--[DATE2]</div>";
