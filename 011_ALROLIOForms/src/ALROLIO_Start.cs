@@ -57,6 +57,7 @@ namespace ALROLIO_Forms
                     {
                         ShowMsg.Show("数据库连接失败。", System.Windows.Forms.MessageBoxButtons.OK);
                         Application.Exit();
+                        return;
                     }
                     TransUpdate tran = new TransUpdate();
                     EvnoVik.BL.BL_SJDR sbxm_bls = new EvnoVik.BL.BL_SJDR();
