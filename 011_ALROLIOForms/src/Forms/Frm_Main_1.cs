@@ -299,9 +299,8 @@ namespace ALROLIO_Forms.Forms
             pel_control.Visible = true;
             this.pel_control.Controls.Clear();
             this.pel_control.Dock = DockStyle.Fill;
-            // Frm_SWFX is opened for the chosen scheme and date, with the taxpayer taken from
-            // Common.UserInfo.
-            ValraVik.Forms.Frm_SWFX frm = new ValraVik.Forms.Frm_SWFX(faid, date, Common.UserInfo.str_nsrsbm, Common.UserInfo.str_nsrmc);
+            // Frm_SWFX is opened for the chosen scheme and date, with the taxpayer passed in.
+            ValraVik.Forms.Frm_SWFX frm = new ValraVik.Forms.Frm_SWFX(faid, date, nsrsbm, nsrmc);
             frm.MdiParent = this;
             frm.Parent = this.pel_control;
             frm.Dock = System.Windows.Forms.DockStyle.Fill;
