@@ -103,7 +103,7 @@ namespace ValraVik.Forms
                 LogAdminister.LogWrite(LogAdminister.LogType.Begin, LogAdminister.LOG_ELEMENT_SBSJCXBT);
                     string _str = getTime2.SelectedTime;
                     sb_sy = _str;
-                    BindSB("new");
+                    BindSB(strlist);
                 LogAdminister.LogWrite(LogAdminister.LogType.End, LogAdminister.LOG_ELEMENT_SBSJCXBT);
             }
             catch (Exception ex)
@@ -254,6 +254,7 @@ namespace ValraVik.Forms
                         case 10: lbl = lblResult11; break;
                         case 11: lbl = lblResult12; break;
                     }
+                    strTtp[j] = str_Ttp[i, j] ?? "";
                     // Empty text means nothing recognised was found for that month, including the
                     // current and later months of the current year, which are never queried.
                     if (str_Ttp[i, j] == "")
