@@ -332,6 +332,7 @@ namespace ValraVik.Forms
                 {
                     string nsrsbm = Frm_QYDR.List.Keys[0];
                     string Nsrmc = Frm_QYDR.List[nsrsbm];
+                    lbl_nsrsbm.Text = nsrsbm;
                     if (lbl_nsrsbm.Text != "")
                     {
                         BindQJ();
@@ -424,7 +425,7 @@ namespace ValraVik.Forms
         #region dgv_sjzl_CellDoubleClick
         private void dgv_sjzl_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex > -1 && e.ColumnIndex > -1)
+            if (e.RowIndex > -1 && e.ColumnIndex > 2)
             {
 
                 string nsrsbm = "'" + dgv_sjzl.Rows[e.RowIndex].Cells[1].Value.ToString() + "'";
