@@ -56,7 +56,7 @@ namespace ValraVik.Forms
             // The code is passed to the data layer wrapped in single quotes.
             string nsrsbm = "'" + Common.UserInfo.str_nsrsbm + "'";
 
-            dt = obj_sjdr.Get_SB_DATA(nsrsbm, this.sb_sy);
+            dt = obj_sjdr.Get_SB_DATA(strlist != "" ? strlist : nsrsbm, this.sb_sy);
 
             DataTable dt_main = obj_sjdr.Get_SB_DATA_null(nsrsbm, Common.UserInfo.str_nsrmc,this.sb_sy);
             for (int i = 0; i < dt.Rows.Count; i++)
