@@ -99,7 +99,7 @@ namespace EvnoVik.Forms
             // A null cell value throws here, since ToString is called before the empty check.
             if (string.IsNullOrEmpty(this.dgv_sb[e.ColumnIndex, e.RowIndex].Value.ToString()))
             {
-                this.dgv_sb[e.ColumnIndex, e.RowIndex].Value = "NND";
+                this.dgv_sb[e.ColumnIndex, e.RowIndex].Value = "0";
             }
         }
 
