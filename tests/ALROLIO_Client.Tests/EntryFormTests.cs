@@ -60,6 +60,23 @@ namespace ALROLIO_Client.Tests
         }
 
         [Fact]
+        public void A_cleared_vat_amount_counts_as_zero_in_its_totals()
+        {
+            Common.UserInfo.str_nsrsbm = "310000000000079";
+            using (Dialogs d = new Dialogs(f => { f.Close(); return true; }))
+            using (Form frm = new EvnoVik.Forms.Frm_ZZS_ZB("202603"))
+            {
+                frm.Show();
+                DataGridView grid = Dialogs.Field<DataGridView>(frm, "dgv_sb");
+                grid[2, 11].Value = "100";
+                Assert.Equal(100m, Convert.ToDecimal(grid[2, 16].Value));
+                grid[2, 11].Value = DBNull.Value;
+                Assert.Equal(0m, Convert.ToDecimal(grid[2, 16].Value));
+                Assert.Equal("1", grid.Rows[11].Cells["flag"].Value.ToString());
+            }
+        }
+
+        [Fact]
         public void The_vat_attachment_3_form_starts_as_new_and_shows_a_saved_period_as_history()
         {
             Common.UserInfo.str_nsrsbm = "310000000000078";

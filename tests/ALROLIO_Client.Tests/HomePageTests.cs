@@ -219,9 +219,17 @@ namespace ALROLIO_Client.Tests
                 CtlSbsj ctl = new CtlSbsj { Dock = DockStyle.Fill };
                 form.Controls.Add(ctl);
                 form.Show();
+                Func<System.Data.DataRow[]> vat = () => ((System.Data.DataTable)Dialogs.Field<DataGridView>(ctl, "dgv_sb").DataSource).Select("type='zzs'");
+                // a step before any query starts from the period the picker shows
+                Dialogs.Field<Common.GetTime>(ctl, "getTime1").SelectedTime = "202607";
+                using (Dialogs d = new Dialogs(f => { f.Close(); return true; }))
+                {
+                    typeof(CtlSbsj).GetMethod("lnk_sb_xy_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ctl, new object[] { null, null });
+                    Assert.Empty(d.Seen);
+                }
+                Assert.Equal("202608", vat()[0]["SSQS"].ToString());
                 Dialogs.Field<Common.GetTime>(ctl, "getTime1").SelectedTime = "202608";
                 Dialogs.Handler(ctl, "btn_sb_Click");
-                Func<System.Data.DataRow[]> vat = () => ((System.Data.DataTable)Dialogs.Field<DataGridView>(ctl, "dgv_sb").DataSource).Select("type='zzs'");
                 Assert.Equal("202608", vat()[0]["SSQS"].ToString());
                 Assert.Equal("已导入", vat()[0]["zt"].ToString());
 
