@@ -6,7 +6,7 @@ bash setup.sh
 export MONO_IOMAP=all
 dotnet build ALROLIO_Client.csproj
 # the updater program and the stand-ins the main window starts by name, beside the exe
-for p in 001_AutoUpdate/AutoUpdate.csproj stubs/ZALVAREXUpdate/ZALVAREXUpdate.csproj stubs/EvnoVikStart/EvnoVikStart.csproj stubs/explorer/explorer.csproj stubs/WebService/WebService.csproj; do
+for p in AutoUpdate/AutoUpdate.csproj stubs/ZALVAREXUpdate/ZALVAREXUpdate.csproj stubs/EvnoVikStart/EvnoVikStart.csproj stubs/explorer/explorer.csproj stubs/WebService/WebService.csproj; do
     dotnet build "$p"
 done
 # The web-service tests point the service setting at their stand-in, which under the test host
