@@ -35,8 +35,8 @@ namespace ValraVik.Forms
         public Frm_Ljsz_1()
         {
             InitializeComponent();
-            ((DataGridView)dgv_sb).AutoGenerateColumns = false;
-            ((DataGridView)dgv_qj).AutoGenerateColumns = false;
+            dgv_sb.AutoGenerateColumns = false;
+            dgv_qj.AutoGenerateColumns = false;
          
         }
         /// <summary>
@@ -47,8 +47,8 @@ namespace ValraVik.Forms
         {
             InitializeComponent();
             BBtype = type;
-            ((DataGridView)dgv_sb).AutoGenerateColumns = false;
-            ((DataGridView)dgv_qj).AutoGenerateColumns = false;
+            dgv_sb.AutoGenerateColumns = false;
+            dgv_qj.AutoGenerateColumns = false;
 
         }
         
@@ -70,13 +70,13 @@ namespace ValraVik.Forms
             // picker's current value.
             sb_sy = getTime2.SelectedTime;
             _dt = obj_sjdr.Get_SB_DATA(str_nsrsbm, sb_sy);
-            ((DataGridView)dgv_sb).DataSource = _dt;
+            dgv_sb.DataSource = _dt;
 
             // Sequence numbers are written after binding because every new DataSource rebuilds the
             // rows; they are 1-based.
-            for (int i = 0; i < ((DataGridView)dgv_sb).Rows.Count; i++)
+            for (int i = 0; i < dgv_sb.Rows.Count; i++)
             {
-                ((DataGridView)dgv_sb).Rows[i].Cells["col_sb_xh"].Value = (i + 1).ToString();
+                dgv_sb.Rows[i].Cells["col_sb_xh"].Value = (i + 1).ToString();
             }
         }
 
@@ -161,7 +161,7 @@ namespace ValraVik.Forms
                     this.buttonX2.Visible = false;
                     this.buttonX3.Visible = false;
                 }
-                ((DataGridView)dgv_hd).AutoGenerateColumns = false;
+                dgv_hd.AutoGenerateColumns = false;
                 // One slot per month (index 0 = January); these must exist before getDataforSJZL
                 // or any month label's MouseEnter handler runs.
                 strTtp = new string[12];
@@ -285,7 +285,7 @@ namespace ValraVik.Forms
         {
             // Rows exist only after the DataSource is set in getDataforSJZL, so colouring has to
             // run afterwards; every cell is filled there, so Value is never null.
-            foreach (DataGridViewRow dr in (DataGridViewRowCollection)dgv_sjzl.Rows)
+            foreach (DataGridViewRow dr in dgv_sjzl.Rows)
             {
                 for (int i = 0; i < 15; i++)
                 {
