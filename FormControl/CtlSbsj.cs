@@ -46,13 +46,10 @@ namespace FormControl
             try
             {
                 
-                string str_sy;
-
                 // BRIEF is logged before the work starts. COMPLETE follows only if nothing throws;
                 // otherwise the catch logs EXCEPTION with the message.
                 LogAdminister.LogWrite(LogAdminister.LogType.BRIEF, new string[] { LogAdminister.LOG_ELEMENT_SBSJCXBT });
-                str_sy = getTime1.SelectedTime;
-                sb_sy = str_sy;
+                sb_sy = getTime1.SelectedTime;
                 BindSB();
 
                 LogAdminister.LogWrite(LogAdminister.LogType.COMPLETE, new string[] { LogAdminister.LOG_ELEMENT_SBSJCXBT });

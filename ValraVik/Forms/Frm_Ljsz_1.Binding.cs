@@ -101,8 +101,7 @@ namespace ValraVik.Forms
             try
             {
                 LogAdminister.LogWrite(LogAdminister.LogType.Begin, LogAdminister.LOG_ELEMENT_SBSJCXBT);
-                    string _str = getTime2.SelectedTime;
-                    sb_sy = _str;
+                    sb_sy = getTime2.SelectedTime;
                     BindSB(strlist);
                 LogAdminister.LogWrite(LogAdminister.LogType.End, LogAdminister.LOG_ELEMENT_SBSJCXBT);
             }

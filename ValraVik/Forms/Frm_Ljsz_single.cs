@@ -114,8 +114,7 @@ namespace ValraVik.Forms
             try
             {
                 Common.LogAdminister.LogWrite(Common.LogAdminister.LogType.LOG_INF, Common.LogAdminister.LOG_ELEMENT_SBSJCXBT);
-                string sy = getTime2.SelectedTime;
-                sb_sy = sy;
+                sb_sy = getTime2.SelectedTime;
                 BindSB();
                 Common.LogAdminister.LogWrite(Common.LogAdminister.LogType.LOG_END, Common.LogAdminister.LOG_ELEMENT_SBSJCXBT);
 
@@ -1064,8 +1063,7 @@ namespace ValraVik.Forms
             try
             {
                 Common.LogAdminister.LogWrite(Common.LogAdminister.LogType.LOG_INF, Common.LogAdminister.LOG_ELEMENT_SBSJCXBT);
-                string sy = getTime2.SelectedTime;
-                sb_sy = sy;
+                sb_sy = getTime2.SelectedTime;
                 Common.LogAdminister.LogWrite(Common.LogAdminister.LogType.LOG_END, Common.LogAdminister.LOG_ELEMENT_SBSJCXBT);
 
             }
