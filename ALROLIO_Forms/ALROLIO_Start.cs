@@ -25,8 +25,8 @@ namespace ALROLIO_Forms
             System.Threading.Thread.Sleep(1000);
             try
             {
-                AppUpdater apputpdater = new AppUpdater();
-                string strbb = apputpdater.CheckBanben();
+                AppUpdater appupdater = new AppUpdater();
+                string strbb = appupdater.CheckBanben();
                 // strbb becomes the file-name prefix, e.g. "C" gives applicationPath +
                 // "\CUpdateList.xml". The same value later picks the import form ("") or the
                 // manual-entry form ("C").

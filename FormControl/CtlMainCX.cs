@@ -515,12 +515,12 @@ namespace FormControl
                     // shows no message.
                     if (rowscountisnotnormal == 0)
                     {
-                        Update_update.Cs.AppUpdater mean = new Update_update.Cs.AppUpdater();
-                        if (mean.CheckBanben() == "")
+                        Update_update.Cs.AppUpdater appupdater = new Update_update.Cs.AppUpdater();
+                        if (appupdater.CheckBanben() == "")
                         {
                             Common.ShowMsg.Show("该期申报数据未导入，请先导入申报数据再进行检测。");
                         }
-                        if (mean.CheckBanben() == "C")
+                        if (appupdater.CheckBanben() == "C")
                         {
                             Common.ShowMsg.Show("该期申报数据未录入，请先录入申报数据再进行检测。", System.Windows.Forms.MessageBoxButtons.OK);
                         }

@@ -171,8 +171,8 @@ namespace ValraVik.Forms
 					buttonX3.Visible = false;                   
 				}
 
-                Update_update.Cs.AppUpdater hcnew = new Update_update.Cs.AppUpdater();
-                string _type = hcnew.CheckBanben();
+                Update_update.Cs.AppUpdater appupdater = new Update_update.Cs.AppUpdater();
+                string _type = appupdater.CheckBanben();
                 // In version "C" the detail link column and the import button are hidden. In any
                 // other version the edit link column is hidden.
                 if (_type == "C")
