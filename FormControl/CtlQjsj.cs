@@ -13,8 +13,8 @@ namespace FormControl
         //模拟业务类
         FormControl.BL.BL_MNYW obj_BL_MNYW = new FormControl.BL.BL_MNYW();
         /// <summary>
-        /// Holds the period that the previous and next links step from. It is null until a query or
-        /// link click sets it.
+        /// Holds the period that the previous and next links step from. Until a query or link click
+        /// sets it, they step from the period the picker shows.
         /// </summary>
         private string qj_sy;
         #endregion
@@ -59,8 +59,7 @@ namespace FormControl
         /// </summary>
         public void BindQJ()
         {
-            // The grid is bound by the taxpayer code alone, and qj_sy is not passed to the query.
-            dgv_qj.DataSource = obj_sjdr.Get_QJ_DATA(Common.UserInfo.str_nsrsbm);
+            dgv_qj.DataSource = obj_sjdr.Get_QJ_DATA_ZL_single(Common.UserInfo.str_nsrsbm, qj_sy);
         }
 
 
@@ -74,8 +73,7 @@ namespace FormControl
             try
             {
                 Common.LogAdminister.LogWrite(Common.LogAdminister.LogType.enter, Common.LogAdminister.LOG_ELEMENT_QYSJSQ);
-                // Before the first query qj_sy is still null, so this step starts from no period.
-                qj_sy = Common.Data_Disposal.ADD_Year(qj_sy, -1).ToString();
+                qj_sy = Common.Data_Disposal.ADD_Year(qj_sy ?? getTime1.SelectedTime, -1).ToString();
                 // Both pickers get the same stepped value, so the start and end show one period.
                 getTime1.SelectedTime = qj_sy;
                 getTime2.SelectedTime = qj_sy;
@@ -99,7 +97,7 @@ namespace FormControl
             try
             {
                 Common.LogAdminister.LogWrite(Common.LogAdminister.LogType.enter, Common.LogAdminister.LOG_ELEMENT_QYSJXQ);
-                qj_sy = Common.Data_Disposal.ADD_Year(qj_sy, 1).ToString();
+                qj_sy = Common.Data_Disposal.ADD_Year(qj_sy ?? getTime1.SelectedTime, 1).ToString();
                 getTime1.SelectedTime = qj_sy;
                 getTime2.SelectedTime = qj_sy;
                 BindQJ();

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
@@ -240,6 +241,38 @@ namespace ALROLIO_Client.Tests
                 Assert.Empty(vat());
                 typeof(CtlSbsj).GetMethod("lnk_sb_sy_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ctl, new object[] { null, null });
                 Assert.Equal("202609", vat()[0]["SSQS"].ToString());
+            }
+        }
+
+        [Fact]
+        public void The_annual_settlement_list_shows_the_chosen_year_and_steps_by_year()
+        {
+            const string nsrsbm = "310000000000088";
+            foreach (string year in new[] { "2024", "2025" })
+            {
+                SqlHelper.ExecuteSql("insert into T_ALROLIO_T_SB_QYSDSNDSB_A_ZB (NSRSBM, SSQS, SSQZ, HC, JE) values ('" + nsrsbm + "', '" + year + "01', '" + year + "12', '1', 100)");
+            }
+            Common.UserInfo.str_nsrsbm = nsrsbm;
+            using (Form form = new Form())
+            {
+                CtlQjsj ctl = new CtlQjsj { Dock = DockStyle.Fill };
+                form.Controls.Add(ctl);
+                form.Show();
+                DataGridView grid = Dialogs.Field<DataGridView>(ctl, "dgv_qj");
+                Func<string> shown = () => string.Join(",", grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["col_qj_ssrq_s"].Value.ToString()));
+                // a step before any query starts from the year the picker shows
+                Dialogs.Field<Common.GetTime>(ctl, "getTime1").SelectedTime = "202601";
+                using (Dialogs d = new Dialogs(f => { f.Close(); return true; }))
+                {
+                    typeof(CtlQjsj).GetMethod("lnk_qj_sy_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ctl, new object[] { null, null });
+                    Assert.Empty(d.Seen);
+                }
+                Assert.Equal("202501", shown());
+                Dialogs.Field<Common.GetTime>(ctl, "getTime1").SelectedTime = "202401";
+                Dialogs.Handler(ctl, "btn_hj_Click");
+                Assert.Equal("202401", shown());
+                typeof(CtlQjsj).GetMethod("lnk_qj_xy_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ctl, new object[] { null, null });
+                Assert.Equal("202501", shown());
             }
         }
     }
