@@ -507,7 +507,7 @@ namespace Data_Port.SQLDAL
         public DataTable Get_HD_DATA(string str_where)
         {
             string strSql = " SELECT row_number() over(order by nsrmc) as xh,nsrmc as mc , CASE WHEN COUNT(*) = 0 THEN '未导入' ELSE '已导入' END AS zt ";
-            strSql += " FROM T_ALROLIO_NSRXX   where 1=1 ";
+            strSql += " FROM T_ALROLIO_NSRXX   where 1=1 " + str_where;
             strSql += " GROUP BY nsrmc  ";
 
             DataTable dt = new DataTable();

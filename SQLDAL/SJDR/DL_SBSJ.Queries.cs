@@ -56,7 +56,7 @@ namespace SQLDAL.SJDR
         public DataTable Get_HD_DATA(string str_where)
         {
             string strSql = " SELECT nsrmc as mc , CASE WHEN COUNT(*) = 0 THEN '未导入' ELSE '已导入' END AS zt ";
-            strSql += " FROM T_ALROLIO_NSRXX   where 1=1 ";
+            strSql += " FROM T_ALROLIO_NSRXX   where 1=1 " + str_where;
             strSql += " GROUP BY nsrmc  ";
             DataTable ds = new DataTable();
             ds = SqlHelper.Query(strSql).Tables[0];

@@ -98,6 +98,10 @@ namespace ALROLIO_Client.Tests
                 {
                     Assert.Equal(month >= 7 && month <= 9 ? "正常" : "异常", Dialogs.Field<Label>(frm, "lblResult" + month).Text);
                 }
+                // its enterprise-information check is for the enterprise asked, a code alone or quoted in a list
+                EvnoVik.BL.SJDR.BL_SJDR sjdr = new EvnoVik.BL.SJDR.BL_SJDR();
+                Assert.Equal(1, sjdr.Get_HD_DATA("'" + ImportTests.Nsrsbm + "'").Rows.Count);
+                Assert.Equal(0, sjdr.Get_HD_DATA("310101000000999").Rows.Count);
 
                 SelectTab(frm, "tabItem4");
                 DataGridView hd = Dialogs.Field<DataGridView>(frm, "dgv_hd");

@@ -885,7 +885,7 @@ namespace EvnoVik.BL.SJDR
 
     public DataTable Get_HD_DATA(string nsrsbh)
     {
-        string str_where = " and nsrsbm ='" + EscapeSql(nsrsbh) + "'";
+        string str_where = " and nsrsbm in (" + ToSqlInList(nsrsbh) + ")";
         return obj_DL_SBSJ.Get_HD_DATA(str_where);
 
     }
