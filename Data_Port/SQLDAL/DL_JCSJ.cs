@@ -92,9 +92,8 @@ namespace Data_Port.SQLDAL
                strSql.Append(" Gmjjhydm=@Gmjjhydm, Gmjjhymc=@Gmjjhymc, Nsrmc=@Nsrmc, Nsrsbm = @Nsrsbm,");
                strSql.Append(" Zzsnslxdm=@Zzsnslxdm, Zzsnslxmc=@Zzsnslxmc");
                strSql.Append("  where Nsrsbm = @OldNsrsbm");
-              i= SqlHelper.ExecuteSql(strSql.ToString(), prams);
               string str = "update t_alrolio_yhdl set nsrsbm = @Nsrsbm where nsrsbm =@OldNsrsbm ";
-              i += SqlHelper.ExecuteSql(str, prams);
+              i = SqlHelper.ExecuteSqlTran(new System.Collections.Generic.List<string> { strSql.ToString(), str }, new System.Collections.Generic.List<FbParameter[]> { prams, prams }) ? 1 : 0;
                return i ;
            }
            catch

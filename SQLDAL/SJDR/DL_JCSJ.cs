@@ -91,10 +91,8 @@ namespace SQLDAL.SJDR
 				strSql.Append(" Zzsnslxdm=@Zzsnslxdm, Zzsnslxmc=@Zzsnslxmc");
 				string str_where = "  where Nsrsbm = @OldNsrsbm";
 				strSql.Append(str_where);
-				int ret_first = SqlHelper.ExecuteSql(strSql.ToString(), parameters);
 				string sql_user = "update t_alrolio_yhdl set nsrsbm = @Nsrsbm where nsrsbm =@OldNsrsbm ";
-				int ret_second = SqlHelper.ExecuteSql(sql_user, parameters);
-				return ret_first + ret_second;
+				return SqlHelper.ExecuteSqlTran(new System.Collections.Generic.List<string> { strSql.ToString(), sql_user }, new System.Collections.Generic.List<FirebirdSql.Data.FirebirdClient.FbParameter[]> { parameters, parameters }) ? 1 : 0;
 			}
 			catch
 			{
