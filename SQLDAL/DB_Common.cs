@@ -312,8 +312,8 @@ namespace SQLDAL
 
         public DataTable Get_zbz(string ysdm, string str_ssq)
         {
-            string str_sql = " select zbz from T_ALROLIO_ZBXS where zbid = " + ysdm + " ";
-            DataTable dt = ExecuteSQL(str_sql);
+            string str_sql = " select zbz from T_ALROLIO_ZBXS where zbid = " + ysdm + " and ssrq_s <= @ssq and ssrq_z >= @ssq ";
+            DataTable dt = SqlHelper.Query(str_sql, new FirebirdSql.Data.FirebirdClient.FbParameter("@ssq", str_ssq)).Tables[0];
             return dt;
         }
 

@@ -88,6 +88,15 @@ namespace ALROLIO_Client.Tests
         }
 
         [Fact]
+        public void A_scheme_formula_takes_the_indicator_value_of_the_asked_period()
+        {
+            SqlHelper.ExecuteSql("insert into T_ALROLIO_ZBXS (ZBID, ZBZ, SSRQ_S, SSRQ_Z) values (9901, 2, '202607', '202607')");
+            SqlHelper.ExecuteSql("insert into T_ALROLIO_ZBXS (ZBID, ZBZ, SSRQ_S, SSRQ_Z) values (9901, 0.5, '202608', '202608')");
+            Assert.Equal("异常", new DB_Common().Get_ZXJG("Z9901|>1", "202608"));
+            Assert.Equal("正常", new DB_Common().Get_ZXJG("Z9901|>1", "202607"));
+        }
+
+        [Fact]
         public void The_discussion_screen_fills_a_preset_post_saves_it_and_lists_it()
         {
             Frm_BBS.title = "增值税税负率偏低";
