@@ -482,11 +482,11 @@ and hc_xh not in ('4','5','8','9','10','11','30','31','32','34','35','36') order
         public string CreatHtml_zzsfp(string nsrdm, string Date1, string Date2)
         {
             // The first two columns keep only the six leading characters of the start and end
-            // dates. Both CASE expressions key off CGBJ: '0' gives failed status and the ordinary
-            // invoice type, and any other value gives success and the special invoice type.
+            // dates. The CASE expression keys off CGBJ: '0' gives failed status, and any other
+            // value gives success. The invoice type is the imported FPLB.
             string sql =
 "select substring(SSQS from 1 for 6),substring(SSQZ from 1 for 6), CASE WHEN CGBJ = '0' THEN '报税失败' ELSE '报税成功' END AS cgbj "
- + "\r\n" + ",CASE WHEN CGBJ = '0' THEN '增值税普通发票' ELSE '增值税专用发票' END AS fblb,QCKC "
+ + "\r\n" + ",FPLB AS fblb,QCKC "
   + "\r\n" + " ,BQLG,BQTH,BQKJ,QMKC,ZCP_FS,ZCP_JE,ZCP_SE,FP_FS,FP_JE,FP_SE "
    + "\r\n" + "  from T_ALROLIO_XH_FP_ZZS a   where a.NSRSBM = '{0}' and substring(a.SSQS from 1 for 6) ='{1}' ";
             string Tip = "<div class='mytitle'> 增值税发票开票明细</div><div class='mytitle_c'> 所属期间 [DATE1]--[DATE2]</div>";

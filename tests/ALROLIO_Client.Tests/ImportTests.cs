@@ -96,6 +96,12 @@ namespace ALROLIO_Client.Tests
             Assert.Contains("所属期间 202608--202608", html);
             Assert.Contains("<td class='td_2'>1</td><td class='td_3'>1150000</td>", html);
             Assert.Contains("<td class='td_2'>34</td><td class='td_3'>5750</td>", html);
+
+            // the invoice page shows each summary's own invoice type
+            new SQLDAL.SJDR.DL_SBSJ().Add_XH_FP_ZZS(new System.Collections.Generic.List<Model.T_ALROLIO_XH_FP_ZZS> { new Model.T_ALROLIO_XH_FP_ZZS
+                { NSRSBM = Nsrsbm, CGBJ = "报税成功", SSQS = "20260801", SSQZ = "20260831", FPLB = "增值税普通发票" } });
+            html = (string)mclass.GetMethod("CreatHtml_zzsfp").Invoke(report, new object[] { Nsrsbm, "202608", "202608" });
+            Assert.Contains("<td class='td_2'  >报税成功</td><td class='td_2'  >增值税普通发票</td>", html);
         }
     }
 }
