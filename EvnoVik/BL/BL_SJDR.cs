@@ -399,8 +399,7 @@ namespace EvnoVik.BL
                     string where = " and nsrsbm ='" + SqlStr(obj_zzs[sys1].NSRSBM) + "' and ssqs ='" + SqlStr(obj_zzs[sys1].SSQS) + "' and ssqz ='" + SqlStr(obj_zzs[sys1].SSQZ) + "' ";
                     if (obj_DL_SBSJ.Get_ZZS_ZB(where).Rows.Count > 0)
                     {
-                        // Only main-table rows are deleted here. The attachment rows for the same
-                        // period are not removed before they are inserted again.
+                        // Deletes the attachment rows of the same period with the main-table rows.
                         obj_DL_SBSJ.Delete_ZZS_ZB(where);
                     }
                     // The insert results are ignored, so success means only that no exception was

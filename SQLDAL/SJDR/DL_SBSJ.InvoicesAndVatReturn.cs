@@ -396,6 +396,7 @@ namespace SQLDAL.SJDR
             cmdText_list.Add(" delete from T_ALROLIO_SB_ZZS_FB1  where 1=1" + where);
             cmdText_list.Add(" delete from T_ALROLIO_SB_ZZS_FB2  where 1=1" + where);
             cmdText_list.Add(" delete from T_ALROLIO_SB_ZZS_FB3  where 1=1" + where);
+            cmdText_list.Add(" delete from T_ALROLIO_SB_ZZS_SG_FB1  where 1=1" + where);
             rowsAffected = SqlHelper.ExecuteSqlTran(cmdText_list)?1:0;
             return rowsAffected;
         }

@@ -103,5 +103,19 @@ namespace ALROLIO_Client.Tests
             html = (string)mclass.GetMethod("CreatHtml_zzsfp").Invoke(report, new object[] { Nsrsbm, "202608", "202608" });
             Assert.Contains("<td class='td_2'  >报税成功</td><td class='td_2'  >增值税普通发票</td>", html);
         }
+
+        [Fact]
+        public void A_new_format_vat_return_imported_again_replaces_its_attachment_rows()
+        {
+            const string nsrsbm = "310000000000099";
+            var zb = new System.Collections.Generic.List<Model.T_ALROLIO_ZZS_ZB_C> { new Model.T_ALROLIO_ZZS_ZB_C { NSRSBM = nsrsbm, SSQS = "202605", SSQZ = "202605" } };
+            var fb1 = new System.Collections.Generic.List<Model.T_ALROLIO_SB_ZZS_SG_FB1> { new Model.T_ALROLIO_SB_ZZS_SG_FB1 { NSRSBM = nsrsbm, SSQS = "202605", SSQZ = "202605", HC_XH = "1" } };
+            for (int i = 0; i < 2; i++)
+            {
+                Assert.Equal(1, new EvnoVik.BL.BL_SJDR().Add_ZZS_NEW(zb, fb1, new System.Collections.Generic.List<Model.T_ALROLIO_SB_ZZS_FB2>(), new System.Collections.Generic.List<Model.T_ALROLIO_SB_ZZS_FB3>()));
+            }
+            Assert.Equal(1, Count("select count(*) from T_ALROLIO_ZZS_ZB_C where nsrsbm='" + nsrsbm + "'"));
+            Assert.Equal(1, Count("select count(*) from T_ALROLIO_SB_ZZS_SG_FB1 where nsrsbm='" + nsrsbm + "'"));
+        }
     }
 }
